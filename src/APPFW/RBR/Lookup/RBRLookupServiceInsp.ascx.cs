@@ -1,0 +1,33 @@
+using System;
+using Welririx.UI.Web;
+using Welririx.UI.Web.Controls;
+
+namespace Welririx.AssetManagement.Railway
+{
+	public partial class RBRLookupServiceInsp : System.Web.UI.UserControl
+	{
+		private void Page_Load(object sender, System.EventArgs e)
+		{
+		}
+
+		#region Web Designer generated code
+		override protected void OnInit(EventArgs e)
+		{
+            //
+            // CODEGEN: This call is required by the ASP.NET Web Form Designer.
+            //
+            InitializeComponent();
+            base.OnInit(e);
+        }
+
+		/// <summary>
+		///		Required method for Designer support - do not modify
+		///		the contents of this method with the code editor.
+		/// </summary>
+		private void InitializeComponent()
+		{
+            this.Load += new System.EventHandler(this.Page_Load);
+        }
+		#endregion
+	}
+}

@@ -1,0 +1,36 @@
+using Welririx.UI.Web;
+using Welririx.UI.Web.Controls;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.UI.Web.Events;
+
+namespace Welririx.AssetManagement.Railway
+{
+    public partial class RBRCreateServiceInspection : Welririx.UI.Web.Controls.Page
+	{
+		protected void Page_Load(object sender, System.EventArgs e)
+		{
+			base.HeaderTitle = "Create Service Inspection";
+		}
+    
+		#region Web Designer generated code
+		override protected void OnInit(System.EventArgs e)
+		{
+			//
+            // CODEGEN: This call is required by the ASP.NET Web Form Designer.
+            //
+            InitializeComponent();
+            base.OnInit(e);
+        }
+		
+		/// <summary>
+		///		Required method for Designer support - do not modify
+		///		the contents of this method with the code editor.
+		/// </summary>
+		private void InitializeComponent()
+		{
+            this.Load += new System.EventHandler(this.Page_Load);
+        }
+		#endregion
+	}
+}

@@ -1,0 +1,61 @@
+using System;
+using System.Web;
+using System.Web.UI.WebControls;
+using System.Web.UI.HtmlControls;
+using Welririx.Core;
+using Welririx.UI.Web.Controls;
+using Welririx.Core.Queries;
+using Welririx.Core.Queries.QueryOperators;
+using Welririx.Core.Business;
+using Welririx.UI.Web.Controls.WindowClasses;
+using Welririx.AssetManagement.Schedules;
+
+
+namespace Welririx.AssetManagement.Railway
+{
+  /// <summary>
+  /// Summary description for RSEGUpdateServiceInsp_Info.
+  /// </summary>
+  public class RSEGUpdateServiceInsp_Info : System.Web.UI.UserControl
+	{
+    #region Declaration of controls.
+    protected Welririx.UI.Web.Controls.Grid GridIndexes;
+    protected Welririx.UI.Web.Controls.GridColumn gcSafetyMessageKey;
+    protected Welririx.UI.Web.Controls.GridColumn gcSortOrder;
+    protected Welririx.UI.Web.Controls.EditBox ebPlanKey;
+    protected Welririx.UI.Web.Controls.EditBox completedByEditBox;
+    protected Welririx.UI.Web.Controls.EditBox crewLeaderEditBox;
+    protected Welririx.UI.Web.Controls.EditBox expireDateEditBox;
+    protected Welririx.UI.Web.Controls.EditBox completedDateEditBox;
+    protected Welririx.UI.Web.Controls.EditBox startDateEditBox;
+    protected Welririx.UI.Web.Controls.EditBox crewEditBox;
+    protected Welririx.UI.Web.Controls.EditBox scheduledDateEditBox;
+    protected Welririx.UI.Web.Controls.GroupBox scheduleGroupBox;
+    protected Welririx.UI.Web.Controls.TabPage tpInfo;
+    #endregion
+
+    private void Page_Load(object sender, System.EventArgs e)
+    {
+    }
+
+    #region Web Form Designer generated code
+    override protected void OnInit(EventArgs e)
+    {
+      //
+      // CODEGEN: This call is required by the ASP.NET Web Form Designer.
+      //
+      InitializeComponent();
+      base.OnInit(e);
+    }
+
+    /// <summary>
+    /// Required method for Designer support - do not modify
+    /// the contents of this method with the code editor.
+    /// </summary>
+    private void InitializeComponent()
+    {
+      this.Load += new System.EventHandler(this.Page_Load);
+    }
+    #endregion
+	}
+}

@@ -1,0 +1,77 @@
+using System;
+using System.ComponentModel;
+using System.Web;
+using System.Web.SessionState;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.HtmlControls;
+
+using Welririx.Core;
+using Welririx.Core.Data;
+using Welririx.Core.Users;
+using Welririx.Core.Queries;
+using Welririx.Core.Business;
+using Welririx.Core.Users.AccessClasses;
+using Welririx.UI.Web.Controls;
+using Welririx.UI.Web.Controls.Validator;
+using Welririx.AssetManagement.IMMS;
+using Welririx.AssetManagement.Resources;
+using Welririx.AssetManagement;
+using Welririx.AssetManagement.Inspections;
+using Welririx.Property;
+using Welririx.Core.AccessGroup;
+
+namespace Welririx.AssetManagement.Railway
+{
+  /// <summary>
+  /// Summary description for RSIG_Create.
+  /// </summary>
+  public class CreateRailSignalAsset : Welririx.UI.Web.Controls.Page
+  {
+    #region Declaration of controls.
+    protected Welririx.UI.Web.Controls.NavigationBar NBCreateAsset;
+    protected Welririx.UI.Web.Controls.NavigationBar NavigationBar1;
+    protected Welririx.UI.Web.Controls.EditBox EBZCoordinate;
+    protected Welririx.UI.Web.Controls.EditBox EBYCoordinate;
+    protected Welririx.UI.Web.Controls.EditBox EBXCoordinate;
+    protected Welririx.UI.Web.Controls.EditBox EBParcel;
+    protected Welririx.UI.Web.Controls.EditBox EBMapNumber;
+    protected Welririx.UI.Web.Controls.EditBox EBLocation;
+    protected Welririx.UI.Web.Controls.EditBox EBDistrict;
+    protected Welririx.UI.Web.Controls.EditBox EBSubArea;
+    protected Welririx.UI.Web.Controls.EditBox EBArea;
+    protected Welririx.UI.Web.Controls.GroupBox GroupBox2;
+    protected Welririx.UI.Web.Controls.EditBox EBAssetDescription;
+    protected Welririx.UI.Web.Controls.EditBox EBUnitID;
+    protected Welririx.Property.AddressControl uccAddress;
+    protected Welririx.UI.Web.Controls.UCCBindOverride uccBindOverride1;
+    protected Welririx.UI.Web.Controls.EditBox EBPosition;
+    protected Welririx.UI.Web.Controls.GroupBox GroupBox1;
+    #endregion
+
+    private void Page_Load(object sender, System.EventArgs e)
+    {
+
+    }
+
+    #region Web Form Designer generated code
+    override protected void OnInit(EventArgs e)
+    {
+      //
+      // CODEGEN: This call is required by the ASP.NET Web Form Designer.
+      //
+      InitializeComponent();
+      base.OnInit(e);
+    }
+
+    /// <summary>
+    /// Required method for Designer support - do not modify
+    /// the contents of this method with the code editor.
+    /// </summary>
+    private void InitializeComponent()
+    {
+      this.Load += new System.EventHandler(this.Page_Load);
+    }
+    #endregion
+  }
+}

@@ -1,0 +1,59 @@
+using System;
+using System.Web;
+using System.Web.UI.WebControls;
+using System.Web.UI.HtmlControls;
+using Welririx.Core;
+using Welririx.Core.Users.AccessClasses;
+using Welririx.Staff;
+using Welririx.Person;
+using Welririx.UI.Web.Controls;
+using Welririx.UI.Web.Controls.WindowClasses;
+using Welririx.Core.Queries;
+using Welririx.Core.Queries.QueryOperators;
+using Welririx.Core.Configuration;
+
+namespace Welririx.AssetManagement.Railway
+{
+  /// <summary>
+  /// This is the Asociated viewer of the RSEG_VIEWER applets, tab1.
+  /// </summary>
+  public class RSEGViewer_Associated : System.Web.UI.UserControl
+  {
+    protected Welririx.UI.Web.Controls.EditBox EBInstalledDate;
+    protected Welririx.UI.Web.Controls.EditBox EBExpireDate;
+    protected Welririx.UI.Web.Controls.EditBox EBExpiredBy;
+    protected Welririx.UI.Web.Controls.EditBox EBServiceStatus;
+    protected Welririx.UI.Web.Controls.EditBox EBOwnership;
+    protected Welririx.UI.Web.Controls.EditBox EBAsBuilt;
+    protected Welririx.UI.Web.Controls.AssetControl ACSite;
+    protected Welririx.UI.Web.Controls.AssetControl ACComplex;
+    protected Welririx.UI.Web.Controls.AssetControl ACRailStation;
+    protected Welririx.UI.Web.Controls.Grid gdSafetyMessage;
+    protected Welririx.UI.Web.Controls.AssetControl ACUsageArea;
+
+    private void Page_Load(object sender, System.EventArgs e)
+    {
+
+    }
+
+    #region Web Form Designer generated code
+    override protected void OnInit(EventArgs e)
+    {
+      //
+      // CODEGEN: This call is required by the ASP.NET Web Form Designer.
+      //
+      InitializeComponent();
+      base.OnInit(e);
+    }
+
+    /// <summary>
+    /// Required method for Designer support - do not modify
+    /// the contents of this method with the code editor.
+    /// </summary>
+    private void InitializeComponent()
+    {
+      this.Load += new System.EventHandler(this.Page_Load);
+    }
+    #endregion
+  }
+}

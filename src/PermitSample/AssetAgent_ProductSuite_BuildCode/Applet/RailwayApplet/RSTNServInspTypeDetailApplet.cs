@@ -1,0 +1,20 @@
+namespace Welririx.AssetManagement.Railway
+{
+	using Welririx.AssetManagement.Event;
+	using Welririx.Core;
+	using Welririx.Core.Messaging;
+	using Welririx.UI.Web.Controls;
+    /// <summary>
+    /// This is the implementation of the ServiceInspTypeDetailApplet for Service Inspection Type Detail Page. 
+    /// </summary>
+    public class RSTNServInspTypeDetailApplet : AssetServInspTypeDetailApplet
+    {
+        protected override Result SetDefaultValues()
+        {
+            Result returnResult = new Result();
+            returnResult = base.SetDefaultValues();
+            this.CompList.Add("Welririx.AssetManagement.Railway.RSTNServiceInspectionType", "InspType");
+            return returnResult;
+        }
+    }
+}

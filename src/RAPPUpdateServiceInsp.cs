@@ -1,0 +1,93 @@
+namespace Welririx.AssetManagement.Railway
+{
+	using System;
+	using System.ComponentModel;
+	using System.Web;
+	using System.Web.SessionState;
+	using System.Web.UI;
+	using System.Web.UI.WebControls;
+	using System.Web.UI.HtmlControls;
+
+	using Welririx.Core.Types;
+	using Welririx.Core.Encryption;
+	using Welririx.Core.Security.AccessRights;
+	using Welririx.Core.Security.Policy;
+	using Welririx.Core.Security.User;
+	using Welririx.Core.Define;
+	using Welririx.Core.Logging;
+	using Welririx.Core.Data;
+	using Welririx.Core.ExceptionHandling;
+	using Welririx.Core.Business;
+	using Welririx.Core.Loads;
+	using Welririx.Core.Admin;
+	using Welririx.Core.Web;
+	using Welririx.Core.Comparison;
+	using Welririx.Core.Shared;
+	using Welririx.Core.Action.Web;
+	using Welririx.Core.Action.Criteria;
+	using Welririx.Core.Action.Result;
+	using Welririx.Core.Application;
+	using Welririx.Core.Organization;
+
+	using Welririx.UI;
+	using Welririx.UI.Web;
+	using Welririx.UI.Web.Exceptions;
+	using Welririx.UI.Web.Controls;
+	using Welririx.UI.Web.Properties;
+	using Welririx.UI.Reports;
+	using Welririx.UI.Reports.Interfaces;
+
+	using Welririx.AssetManagement;
+
+	public class RAPPUpdateServiceInsp : System.Web.UI.UserControl
+	{
+		#region Web Form Designer Generated Code			
+		
+		protected Welririx.UI.Web.Controls.EditBox ebInspKey;
+		protected Welririx.UI.Web.Controls.EditBox inspTypeEditBox;
+		protected Welririx.UI.Web.Controls.AssetControl ACAsset;
+		protected Welririx.UI.Web.Controls.EditBox assetLengthEditBox;
+		protected Welririx.UI.Web.Controls.DropDownBox ddbLengthUOM;
+		protected Welririx.UI.Web.Controls.EditBox assetWidthEditBox;
+		protected Welririx.UI.Web.Controls.DropDownBox ddbWidthUOM;
+		protected Welririx.UI.Web.Controls.Button infoButton;
+		protected Welririx.UI.Web.Controls.GroupBox GroupBox1;
+		protected Welririx.UI.Web.Controls.EditBox scheduledDateEditBox;
+		protected Welririx.UI.Web.Controls.EditBox crewEditBox;
+		protected Welririx.UI.Web.Controls.EditBox startDateEditBox;
+		protected Welririx.UI.Web.Controls.EditBox completedDateEditBox;
+		protected Welririx.UI.Web.Controls.EditBox expireDateEditBox;
+		protected Welririx.UI.Web.Controls.EditBox crewLeaderEditBox;
+		protected Welririx.UI.Web.Controls.EditBox completedByEditBox;
+		protected Welririx.UI.Web.Controls.GroupBox GroupBox2;
+		protected Welririx.UI.Web.Controls.Grid GridIndexes;
+		protected Welririx.UI.Web.Controls.AttachmentsCtl AttachmentsCtl1;
+		protected Welririx.UI.Web.Controls.HTMLComments HTMLComments1;
+		protected Welririx.UI.Web.Controls.Grid gdSafetyMessage;
+		protected Welririx.UI.Web.Controls.EditBox ebPlanKey;
+		protected Welririx.UI.Web.Controls.GroupBox CommentGroupBox;
+		
+		private void Page_Load(object sender, System.EventArgs e)
+		{
+		}
+
+		protected override void OnInit(EventArgs e)
+		{
+			//
+			// CODEGEN: This call is required by the ASP.NET Web Form Designer.
+			//
+			InitializeComponent();
+			base.OnInit(e);
+		}
+		
+		/// <summary>
+		///		Required method for Designer support - do not modify
+		///		the contents of this method with the code editor.
+		/// </summary>
+		private void InitializeComponent()
+		{    
+			this.Load += new System.EventHandler(this.Page_Load);
+		}
+		#endregion
+	}
+}

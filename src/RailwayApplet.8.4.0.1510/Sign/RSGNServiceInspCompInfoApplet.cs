@@ -1,0 +1,36 @@
+using System.Web;
+using System.Web.SessionState;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.HtmlControls;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+using Welririx.UI.Web.Controls;
+
+namespace Welririx.AssetManagement.Railway 
+{
+	/// <summary>
+	/// Summary description for RSGNServiceInspCompInfoApplet.
+	/// </summary>
+	public class RSGNServiceInspCompInfoApplet : AssetServiceInspCompInfoApplet
+	{
+		protected override string m_MON_SERVTYPES
+		{
+			get
+			{
+				return("Welririx.AssetManagement.Railway.RSGNServiceInspectionType");
+			}
+		}
+
+		protected override Result SetDefaultValues()
+		{
+			Result	l_result = new Result();
+			l_result = base.SetDefaultValues();
+
+			this.CompList.Add("Welririx.AssetManagement.Railway.RSGNServiceInspectionType","InspType");
+			
+			return l_result;
+		}
+	}
+}

@@ -1,0 +1,15 @@
+using Welririx.AssetManagement;
+using Welririx.Core;
+using Welririx.Data.SchemaRepository;
+using Welririx.Data.SchemaRepository.Collections;
+
+namespace Welririx.AssetManagement.Railway
+{
+    /// <summary>
+    /// Asset Open Instruction Applet with the Rail Appurtenance as the requesting Asset.
+    /// </summary>
+    public class RAPPOpenInstructionApplet : AssetOpenInstructionApplet
+    {
+        protected override string m_MON_SERVINSP { get { return "Welririx.AssetManagement.Railway.RAPPServiceInspectionType"; } }
+    }
+}

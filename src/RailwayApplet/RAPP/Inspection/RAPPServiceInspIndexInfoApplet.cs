@@ -1,0 +1,34 @@
+using Welririx.Core.Business;
+using Welririx.AssetManagement;
+using Welririx.Core;
+using Welririx.Event;
+using Welririx.Data.SchemaRepository;
+using Welririx.Data.SchemaRepository.Collections;
+using Log = Welririx.Utility.Logging.Logger;
+using COM = Welririx.Common;
+
+namespace Welririx.AssetManagement.Railway
+{
+    /// <summary>
+    /// Summary description for RAPPServiceInspIndexInfoApplet.
+    /// </summary>
+    public class RAPPServiceInspIndexInfoApplet : AssetServiceInspIndexInfoApplet
+    {
+        protected override int m_AssetType { get { return 90; } }
+        protected override string m_MON_SERVINSPNDX { get { return "Welririx.AssetManagement.Railway.RAPPServiceInspectionTypeIndex"; } }
+
+        /// <summary>
+        /// Instantiates the components used by applet.
+        /// </summary>
+        /// <returns></returns>
+        protected override Result SetDefaultValues()
+        {
+            Result retResult = base.SetDefaultValues();
+
+            //Instantiate Components
+            CompList.Add("Welririx.AssetManagement.Railway.RAPPServiceInspectionTypeIndexCollection", "InspIndexes");
+
+            return retResult;
+        }
+    } // RAPPServiceInspIndexInfoApplet
+} // end Welririx.AssetManagement.Railway

@@ -1,0 +1,17 @@
+using Welririx.AssetManagement;
+using Welririx.Core;
+using Welririx.Event;
+using Welririx.Data.SchemaRepository;
+using Welririx.Data.SchemaRepository.Collections;
+using Log = Welririx.Utility.Logging.Logger;
+using COM = Welririx.Common;
+
+namespace Welririx.AssetManagement.Railway
+{
+    public class RAPPServiceObsDetailPopApplet : AssetServiceObsDetailPopApplet
+    {
+        protected override string m_MON_SERVINSPOBS { get { return "Welririx.AssetManagement.Railway.RAPPServiceInspectionObservation"; } }
+        protected override string m_APP_SERVINSPDETAILPAGESEL { get { return "Welririx.AssetManagement.Railway.RAPPServiceDetailPageSelectApplet"; } }
+        protected override string m_APP_SERVINSPCREATEDETAIL { get { return "Welririx.AssetManagement.Railway.RAPPCreateServiceTypeDetailApplet"; } }
+    }
+}

@@ -1,0 +1,41 @@
+using System;
+using Welririx.UI.Web.Controls;
+using Welririx.UI.Web;
+
+namespace Welririx.AssetManagement.Railway
+{
+	/// <summary>
+	/// Summary description for XINGUpdateServiceInsp_Usage.
+	/// </summary>
+	public class XINGUpdateServiceInsp_Usage : System.Web.UI.UserControl
+	{
+		protected Grid gResourceUsage;
+		protected GridColumn gcSafetyMessageKey;
+		protected GridColumn gcSortOrder;
+		protected TabPage tpInfo;
+
+		private void Page_Load(object sender, System.EventArgs e)
+		{
+			// Put user code to initialize the page here
+		}
+
+		protected override void OnInit(EventArgs e)
+		{
+			//
+			// CODEGEN: This call is required by the ASP.NET Web Form Designer.
+			//
+			
+			InitializeComponent();
+			base.OnInit(e);
+		}
+		
+		/// <summary>
+		///		Required method for Designer support - do not modify
+		///		the contents of this method with the code editor.
+		/// </summary>
+		private void InitializeComponent()
+		{    
+			this.Load += new System.EventHandler(this.Page_Load);
+		}
+	}
+}

@@ -1,0 +1,42 @@
+using System;
+using Welririx.UI.Web.Controls;
+using Welririx.UI.Web;
+
+
+
+namespace Welririx.AssetManagement.Railway
+{
+	/// <summary>
+	///		Summary description for XINGViewer_Attachment.
+	/// </summary>
+	public class XINGViewer_Attachment : System.Web.UI.UserControl
+	{
+		protected Welririx.UI.Web.Controls.AttachmentsCtl acAssetAttachment;
+		
+		private void Page_Load(object sender, System.EventArgs e)
+		{
+			
+		}
+
+		protected override void OnInit(EventArgs e)
+		{
+			//
+			// CODEGEN: This call is required by the ASP.NET Web Form Designer.
+			//
+			
+			
+			InitializeComponent();
+			base.OnInit(e);
+		}
+		
+		/// <summary>
+		///		Required method for Designer support - do not modify
+		///		the contents of this method with the code editor.
+		/// </summary>
+		private void InitializeComponent()
+		{    
+			
+			this.Load += new System.EventHandler(this.Page_Load);
+		}
+	}
+}

@@ -1,0 +1,35 @@
+using System.Web;
+using Welririx.Core;
+using Welririx.Core.Data;
+using Welririx.Core.Business;
+using Welririx.Core.Cache;
+using Welririx.Core.Events;
+using Welririx.Log;
+using Welririx.UI.Framework;
+using Welririx.UI.Web.Controls;
+
+using Welririx.AssetManagement;
+
+using KeyValuePair = Welririx.Core.KeyValuePair;
+
+namespace Welririx.AssetManagement.Railway 
+{
+    #region RSGLOpenInstructionApplet class
+		
+    public class RSGLOpenInstructionApplet : AssetOpenInstructionApplet 
+    {
+
+        #region m_MON_SERVINSP
+        protected override string m_MON_SERVINSP
+        {
+            get
+            {
+                return "Welririx.AssetManagement.Railway.RSGLServiceInspectionType";
+            }
+        }
+        #endregion
+
+    }
+
+    #endregion
+}

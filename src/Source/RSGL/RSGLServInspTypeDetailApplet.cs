@@ -1,0 +1,32 @@
+using System.Web;
+using Welririx.Core;
+using Welririx.Core.Data;
+using Welririx.Core.Business;
+using Welririx.Core.Cache;
+using Welririx.Core.Events;
+using Welririx.Log;
+using Welririx.UI.Framework;
+using Welririx.UI.Web.Controls;
+
+using Welririx.AssetManagement;
+
+using KeyValuePair = Welririx.Core.KeyValuePair;
+
+namespace Welririx.AssetManagement.Railway 
+{
+    #region RSGLServInspTypeDetailApplet class		
+
+    public class RSGLServInspTypeDetailApplet : AssetServInspTypeDetailApplet 
+    {
+
+        # region SetDefaultValues
+        protected override Result SetDefaultValues()
+        {
+            Result res = base.SetDefaultValues(); 
+            CompList.Add("Welririx.AssetManagement.Railway.RSGLServiceInspectionType", "InspType");
+            return res;
+        }
+        #endregion
+    }
+    #endregion
+}

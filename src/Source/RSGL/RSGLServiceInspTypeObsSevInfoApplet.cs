@@ -1,0 +1,44 @@
+using System.Web;
+using Welririx.Core;
+using Welririx.Core.Data;
+using Welririx.Core.Business;
+using Welririx.Core.Cache;
+using Welririx.Core.Events;
+using Welririx.Log;
+using Welririx.UI.Framework;
+using Welririx.UI.Web.Controls;
+
+using Welririx.AssetManagement;
+
+using KeyValuePair = Welririx.Core.KeyValuePair;
+
+namespace Welririx.AssetManagement.Railway 
+{
+    #region RSGLServiceInspTypeObsSevInfoApplet class		
+
+    public class RSGLServiceInspTypeObsSevInfoApplet : AssetServiceInspTypeObsSevInfoApplet 
+    {
+
+        # region Set God Types
+        #region m_MON_SERVINSPTYPEOBSEV
+        protected override string m_MON_SERVINSPTYPEOBSEV
+        {
+            get
+            {
+                return "Welririx.AssetManagement.Railway.RSGLServiceInspectionTypeObSeverity";
+            }
+        }
+        #endregion
+        # endregion
+
+        #region SetDefaultValues
+        protected override Result SetDefaultValues()
+        {
+            Result res = base.SetDefaultValues(); 
+            CompList.Add("Welririx.AssetManagement.Railway.RSGLServiceInspectionTypeObSeverityCollection", "ObsSeverity");
+            return res;
+        }
+        #endregion
+    }
+    #endregion
+}
