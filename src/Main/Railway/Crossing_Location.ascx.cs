@@ -5,10 +5,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using Welririx.UI.Web.Controls;
-using Welririx.UI.Web.Events;
 using Welririx.Core;
-using Welririx.Core.Utilities;
-using Welririx.Core.Authorization;
 using Welririx.Core.Business;
 
 namespace Welririx.AssetManagement.Railway

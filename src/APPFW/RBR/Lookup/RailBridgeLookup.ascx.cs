@@ -1,9 +1,7 @@
 using System;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Types;
 using Welririx.UI.Web;
-using Welririx.UI.Web.Events;
 using Welririx.UI.Web.Controls;
 
 

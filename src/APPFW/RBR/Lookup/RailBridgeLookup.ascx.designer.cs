@@ -1,7 +1,6 @@
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.UI.Web;
-using Welririx.UI.Web.Events;
 using Welririx.UI.Web.Controls;
 
 namespace Welririx.AssetManagement.Railway

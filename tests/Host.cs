@@ -1,0 +1,51 @@
+using System.Linq;
+using Welririx.Core;
+using Welririx.Core.Data;
+using Welririx.UI.Web;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Welririx.AssetManagement.Railway.Tests
+{
+	/// <summary>Drives applets as the host's pages do: start by moniker, post values, run the rule a button names.</summary>
+	public abstract class Host
+	{
+		public const string NS = "Welririx.AssetManagement.Railway.";
+		protected readonly AppletSession Session = AppletSession.Current;
+
+		protected Host()
+		{
+			Store.Reset();
+		}
+
+		protected T Start<T>(params object[] args) where T : Applet
+		{
+			Applet a = Session.Create(typeof(T).FullName);
+			Assert.True(a.CallInitView(args).IsSuccess);
+			return (T)a;
+		}
+
+		/// <summary>The applet the browser is sent to next.</summary>
+		protected Applet Next()
+		{
+			return Session.Find(Session.NextAppletId);
+		}
+
+		protected static void Post(Applet a, params string[] bindAndValue)
+		{
+			for (int i = 0; i < bindAndValue.Length; i += 2) a.SetComponentProperty(bindAndValue[i], bindAndValue[i + 1]);
+		}
+
+		protected static Result Rule(Applet a, string rule, string source = null, params object[] args)
+		{
+			return a.RunRule(rule, source, args);
+		}
+
+		protected static T Load<T>(string id) where T : Asset, new()
+		{
+			var asset = new T { ID = id };
+			return asset.LoadByID().IsNoDataFound ? null : asset;
+		}
+	}
+}
