@@ -8,34 +8,12 @@ namespace Welririx.AssetManagement.Railway
 	using System.Web.UI.WebControls;
 	using System.Web.UI.HtmlControls;
 
-	using Welririx.Core.Types;
-	using Welririx.Core.Encryption;
-	using Welririx.Core.Security.AccessRights;
-	using Welririx.Core.Security.Policy;
-	using Welririx.Core.Security.User;
-	using Welririx.Core.Define;
-	using Welririx.Core.Logging;
 	using Welririx.Core.Data;
-	using Welririx.Core.ExceptionHandling;
 	using Welririx.Core.Business;
-	using Welririx.Core.Loads;
-	using Welririx.Core.Admin;
-	using Welririx.Core.Web;
-	using Welririx.Core.Comparison;
-	using Welririx.Core.Shared;
-	using Welririx.Core.Action.Web;
-	using Welririx.Core.Action.Criteria;
-	using Welririx.Core.Action.Result;
-	using Welririx.Core.Application;
-	using Welririx.Core.Organization;
 
 	using Welririx.UI;
 	using Welririx.UI.Web;
-	using Welririx.UI.Web.Exceptions;
 	using Welririx.UI.Web.Controls;
-	using Welririx.UI.Web.Properties;
-	using Welririx.UI.Reports;
-	using Welririx.UI.Reports.Interfaces;
 
 	using Welririx.AssetManagement;
 

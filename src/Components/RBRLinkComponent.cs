@@ -1,5 +1,4 @@
 using Welririx.Core;
-using Welririx.Core.Business;
 
 namespace Welririx.AssetManagement.Railway
 {
@@ -10,12 +9,8 @@ namespace Welririx.AssetManagement.Railway
 	}
 
 	/// <summary>A kind of component a rail bridge can have (reference data).</summary>
-	public class RBRComponentType : Component, IRBRComponentType
+	public class RBRComponentType : ComponentType, IRBRComponentType
 	{
-		protected override string KeyName { get { return "Code"; } }
-
-		public string Code { get { return GetString("Code"); } set { Set("Code", value); } }
-		public string Description { get { return GetString("Description"); } set { Set("Description", value); } }
 	}
 
 	public interface IRBRLinkComponent : IComponent
@@ -26,21 +21,8 @@ namespace Welririx.AssetManagement.Railway
 	}
 
 	/// <summary>Links a rail bridge to a component type.</summary>
-	public class RBRLinkComponent : Component, IRBRLinkComponent
+	public class RBRLinkComponent : LinkComponent, IRBRLinkComponent
 	{
-		protected override string KeyName { get { return "LinkKey"; } }
-
-		public IAsset Asset
-		{
-			get { var a = new Asset { AssetKey = GetInt("AssetKey") }; a.LoadByKey(); return a; }
-			set { Set("AssetKey", value.AssetKey); }
-		}
-
-		public IRBRComponentType ComponentType { get { return Child<RBRComponentType>("ComponentType"); } }
-
-		public Result DeleteLinkComponent()
-		{
-			return Delete();
-		}
+		IRBRComponentType IRBRLinkComponent.ComponentType { get { return (IRBRComponentType)ComponentType; } }
 	}
 }

@@ -12,10 +12,18 @@ using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.UI.Web.Controls;
 
-namespace Welririx.UI.Web
+namespace Welririx.Core
 {
 	public delegate Result EventDelegate(params object[] info);
 
+	public static class NullDefault
+	{
+		public const string StringDefault = "";
+	}
+}
+
+namespace Welririx.UI.Web
+{
 	/// <summary>The applets of one browser session, and where the browser goes next.</summary>
 	public class AppletSession
 	{
@@ -53,7 +61,7 @@ namespace Welririx.UI.Web
 		{
 			var applet = (Applet)ComponentFactory.Create(moniker);
 			applet.InstanceId = (++m_Next).ToString(CultureInfo.InvariantCulture);
-			applet.VContext = new VContext(applet.InstanceId, this);
+			applet.VContext = new VContext(m_Next, this);
 			m_Applets[applet.InstanceId] = applet;
 			Result r = applet.RunSetDefaultValues();
 			if (!r.IsSuccess) applet.OpenMessageBox(r.Message);
@@ -78,16 +86,16 @@ namespace Welririx.UI.Web
 	/// <summary>What the current event carries.</summary>
 	public class VContext
 	{
-		public VContext(string instanceId, AppletSession session)
+		public VContext(int instanceId, AppletSession session)
 		{
 			InstanceId = instanceId;
 			Session = session;
 		}
 
 		public string SourceID;
-		public string InstanceId;
+		public int InstanceId;
 		public AppletSession Session;
-		public Dictionary<string, object> ControlValues = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+		public Hashtable ControlValues = new Hashtable(StringComparer.OrdinalIgnoreCase);
 	}
 
 	public class AppletContext
@@ -128,6 +136,9 @@ namespace Welririx.UI.Web
 		public virtual string UserControlPath { get { return null; } }
 
 		public User CurrentUser { get { return Context.CurrentUser; } }
+
+		/// <summary>The session key under which a pop-up remembers the control that opened it.</summary>
+		protected string SessionPopupSource { get { return VContext.InstanceId + "_SOURCE"; } }
 
 		#region Life cycle
 		protected virtual Result SetDefaultValues() { return Result.Success; }
@@ -273,8 +284,7 @@ namespace Welririx.UI.Web
 		#region Controls
 		public object GetControlValue(string controlId)
 		{
-			object v;
-			return controlId != null && VContext.ControlValues.TryGetValue(controlId, out v) ? v : null;
+			return controlId == null ? null : VContext.ControlValues[controlId];
 		}
 
 		/// <summary>Sets a control's value, and the component property it is bound to.</summary>
@@ -377,7 +387,45 @@ namespace Welririx.UI.Web
 
 		public Result OpenModalWindow(string url, int width, int height)
 		{
+			return OpenModalWindow(url, width, height, null);
+		}
+
+		string m_ModalReturnUrl;
+
+		/// <summary>Shows a pop-up page of this applet; CloseModalView comes back from it.</summary>
+		public Result OpenModalWindow(string url, int width, int height, string title)
+		{
+			m_ModalReturnUrl = CurrentPageUrl;
+			if (title != null) Title = title;
 			return OpenWindow(url);
+		}
+
+		/// <summary>Leaves the pop-up page for the page it was opened from, then runs the named rule.</summary>
+		public Result CloseModalView(string rule)
+		{
+			Result retval = CloseModalView(true);
+			return rule == null ? retval : retval + RunRule(rule, VContext.SourceID);
+		}
+
+		public Result CloseModalView(bool accepted)
+		{
+			if (m_ModalReturnUrl == null) return Result.NoDataFound;
+			OpenWindow(m_ModalReturnUrl);
+			m_ModalReturnUrl = null;
+			return Result.Success;
+		}
+
+		/// <summary>The name a control is known by on the page: its unique id, or the id itself.</summary>
+		public string GetDecoratedName(string controlId)
+		{
+			var c = FindControl(controlId);
+			return c == null ? controlId : c.UniqueID;
+		}
+
+		/// <summary>No applet of the module embeds child applets in its pages: nothing to validate.</summary>
+		protected Result ValidateChildApplets()
+		{
+			return Result.Success;
 		}
 
 		/// <summary>Creates a child applet, hands it the arguments through its InitView, and calls back when it closes.</summary>

@@ -6,16 +6,86 @@ using System.Linq;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
+using Welririx.Property;
 using Welririx.UI.Web;
 
 namespace Welririx.AssetManagement
 {
+	public interface IAssetLocation : IComponent
+	{
+		int AssetLocationKey { get; }
+		Address Address { get; }
+		AssetTypeCode AssetType { get; }
+		string Area { get; set; }
+		string SubArea { get; set; }
+		string District { get; set; }
+		string Location { get; set; }
+		string MapNumber { get; set; }
+		Parcel Parcel { get; }
+		double XCoordinate { get; set; }
+		double YCoordinate { get; set; }
+		double ZCoordinate { get; set; }
+	}
+
+	/// <summary>The location stored for assets of one type at one address.</summary>
+	public class AssetLocation : Component, IAssetLocation
+	{
+		protected override string KeyName { get { return "AssetLocationKey"; } }
+
+		public int AssetLocationKey { get { return GetInt("AssetLocationKey"); } }
+		public Address Address { get { return Child<Address>("AddressKey"); } }
+		public AssetTypeCode AssetType { get { return Child<AssetTypeCode>("AssetType"); } }
+		public string Area { get { return GetString("Area"); } set { Set("Area", value); } }
+		public string SubArea { get { return GetString("SubArea"); } set { Set("SubArea", value); } }
+		public string District { get { return GetString("District"); } set { Set("District", value); } }
+		public string Location { get { return GetString("Location"); } set { Set("Location", value); } }
+		public string MapNumber { get { return GetString("MapNumber"); } set { Set("MapNumber", value); } }
+		public Parcel Parcel { get { return Child<Parcel>("Parcel"); } }
+		public double XCoordinate { get { return GetDouble("XCoordinate"); } set { Set("XCoordinate", value); } }
+		public double YCoordinate { get { return GetDouble("YCoordinate"); } set { Set("YCoordinate", value); } }
+		public double ZCoordinate { get { return GetDouble("ZCoordinate"); } set { Set("ZCoordinate", value); } }
+	}
+
+	/// <summary>Asset type numbers the module names.</summary>
+	public enum AssetType
+	{
+		RailSegment = 89
+	}
+
+	namespace Framework
+	{
+		public enum AwType
+		{
+			aw120RailBridge = 120
+		}
+	}
+
+	/// <summary>Asset types of the generic assets.</summary>
+	public enum GenericAsset
+	{
+		SIGN = 92
+	}
+
+	public enum AccessGroupKeys
+	{
+		SignInspTypes = 3850
+	}
+
 	public interface IAsset : IComponent
 	{
 		int AssetKey { get; set; }
 		string ID { get; set; }
 		string Description { get; set; }
-		int AssetType { get; set; }
+		AssetTypeCode AssetType { get; }
+		LocationCode Area { get; }
+		LocationCode SubArea { get; }
+		LocationCode District { get; }
+		LocationCode Location { get; }
+		string MapNumber { get; set; }
+		Parcel Parcel { get; }
+		double XCoordinate { get; set; }
+		double YCoordinate { get; set; }
+		double ZCoordinate { get; set; }
 		IAsset Asset { get; }
 		Address Address { get; }
 		Result AddAsset();
@@ -23,6 +93,30 @@ namespace Welririx.AssetManagement
 		ComponentCollection RSTNLinkComponents { get; }
 		ComponentCollection RYRDLinkComponents { get; }
 		ComponentCollection RSEGLinkComponents { get; }
+	}
+
+	/// <summary>The asset type of an asset, by its number.</summary>
+	public class AssetTypeCode : Component
+	{
+		protected override string KeyName { get { return "AssetType"; } }
+
+		public int AssetType { get { return GetInt("AssetType"); } set { Set("AssetType", value); } }
+	}
+
+	/// <summary>A location code (area, sub-area, district, location) of an asset.</summary>
+	public class LocationCode : Component
+	{
+		protected override string KeyName { get { return "Code"; } }
+
+		public string Code { get { return GetString("Code"); } set { Set("Code", value); } }
+	}
+
+	public class Parcel : Component
+	{
+		protected override string KeyName { get { return "ParcelKey"; } }
+
+		public int ParcelKey { get { return GetInt("ParcelKey"); } set { Set("ParcelKey", value); } }
+		public string ParcelID { get { return GetString("ParcelID"); } set { Set("ParcelID", value); } }
 	}
 
 	/// <summary>One table for the assets of every type; a typed asset sees only rows of its own class.</summary>
@@ -41,7 +135,16 @@ namespace Welririx.AssetManagement
 		public int AssetKey { get { return GetInt("AssetKey"); } set { Set("AssetKey", value); } }
 		public string ID { get { return GetString("ID"); } set { Set("ID", value); } }
 		public string Description { get { return GetString("Description"); } set { Set("Description", value); } }
-		public int AssetType { get { return GetInt("AssetType"); } set { Set("AssetType", value); } }
+		public AssetTypeCode AssetType { get { return Child<AssetTypeCode>("AssetType"); } }
+		public LocationCode Area { get { return Child<LocationCode>("Area"); } }
+		public LocationCode SubArea { get { return Child<LocationCode>("SubArea"); } }
+		public LocationCode District { get { return Child<LocationCode>("District"); } }
+		public LocationCode Location { get { return Child<LocationCode>("Location"); } }
+		public string MapNumber { get { return GetString("MapNumber"); } set { Set("MapNumber", value); } }
+		public Parcel Parcel { get { return Child<Parcel>("Parcel"); } }
+		public double XCoordinate { get { return GetDouble("XCoordinate"); } set { Set("XCoordinate", value); } }
+		public double YCoordinate { get { return GetDouble("YCoordinate"); } set { Set("YCoordinate", value); } }
+		public double ZCoordinate { get { return GetDouble("ZCoordinate"); } set { Set("ZCoordinate", value); } }
 		IAsset IAsset.Asset { get { return this; } }
 		public Address Address { get { return Child<Address>("AddressKey"); } }
 
@@ -51,12 +154,16 @@ namespace Welririx.AssetManagement
 		public ComponentCollection RYRDLinkComponents { get { return Collection("RYRDLinkComponents", Railway + "RYRDLinkComponent", "AssetKey"); } }
 		public ComponentCollection RSEGLinkComponents { get { return Collection("RSEGLinkComponents", Railway + "RSEGLinkComponent", "AssetKey"); } }
 
+		/// <summary>Stores the asset's address and finds (or adds) its parcel by the parcel ID.</summary>
 		protected override void BeforeSave()
 		{
 			if (GetType() != typeof(Asset)) Set("Moniker", GetType().FullName);
 			Address a = Address;
 			if (Store.IsEmpty(a.KeyValue)) a.Add(); else a.Update();
 			Set("AddressKey", a.KeyValue);
+			Parcel p = Parcel;
+			if (Store.IsEmpty(p.KeyValue) && p.ParcelID.Length > 0 && p.Load().IsNoDataFound) p.Add();
+			Set("Parcel", p.KeyValue);
 		}
 
 		public Result AddAsset() { return Add(); }
@@ -66,11 +173,6 @@ namespace Welririx.AssetManagement
 	public class SafetyMessage : Component
 	{
 		protected override string KeyName { get { return "SafetyMessageKey"; } }
-	}
-
-	public class Address : Component
-	{
-		protected override string KeyName { get { return "AddressKey"; } }
 	}
 
 	/// <summary>The create-asset wizard: a create page, Next to the add page, then the asset's own Finish rule.</summary>
@@ -113,7 +215,7 @@ namespace Welririx.AssetManagement
 		{
 			var asset = CompList.GetByID(m_ASSET) as IAsset;
 			if (asset == null) return new Result(30138, ResultSeverity.Error, "Could not find asset " + m_ASSET);
-			asset.AssetType = assetType;
+			asset.AssetType.AssetType = assetType;
 			return Result.Success;
 		}
 
@@ -130,12 +232,6 @@ namespace Welririx.AssetManagement
 		public virtual Result Cancel()
 		{
 			ReturnToHomePage();
-			return Result.Success;
-		}
-
-		/// <summary>No applet of the module embeds child applets in its pages: nothing to validate.</summary>
-		protected Result ValidateChildApplets()
-		{
 			return Result.Success;
 		}
 
@@ -184,8 +280,9 @@ namespace Welririx.AssetManagement
 			return Result.Success;
 		}
 
-		protected bool IsDuplicateID(IAsset asset)
+		protected bool IsDuplicateID(IComponent component)
 		{
+			var asset = (IAsset)component;
 			return ((Component)NewComponent(asset.GetType().FullName)).Find(r =>
 				Store.Same(Store.Get(r, "ID"), asset.ID) && !Store.Same(Store.Get(r, "AssetKey"), asset.AssetKey)).Count > 0;
 		}
@@ -208,6 +305,38 @@ namespace Welririx.AssetManagement
 			return asset.ReloadCollection("SafetyMessages");
 		}
 
+		public virtual Result DefaultCancelRule()
+		{
+			return CloseApplet();
+		}
+
+		/// <summary>Shows the next asset of the same kind, by key.</summary>
+		public virtual Result InfoNextButtonClicked(object assetViewerParam, bool windowClosed)
+		{
+			return Step(1);
+		}
+
+		public virtual Result InfoPreviousButtonClicked(object assetViewerParam, bool windowClosed)
+		{
+			return Step(-1);
+		}
+
+		public Result NextAsset() { return InfoNextButtonClicked(null, false); }
+		public Result PreviousAsset() { return InfoPreviousButtonClicked(null, false); }
+
+		Result Step(int direction)
+		{
+			var asset = (Component)ViewedAsset;
+			var keys = asset.Find(r => true).Select(c => Converter.CastToInt(c.KeyValue)).OrderBy(k => k * direction).ToList();
+			int current = Converter.CastToInt(asset.KeyValue);
+			int next = keys.FirstOrDefault(k => k * direction > current * direction);
+			if (next == 0) return Result.NoDataFound;
+			asset.KeyValue = next;
+			Result retval = asset.LoadByKey();
+			if (retval.IsSuccess) retval += InitialLoad(m_AssetId);
+			return retval;
+		}
+
 		public Result CreateServiceInspection()
 		{
 			return CallChildApplet(m_APP_CREATESERVINSP, null, ViewedAsset.AssetKey);
@@ -220,53 +349,26 @@ namespace Welririx.AssetManagement
 	}
 
 	/// <summary>Searches assets of one moniker by the fields entered in its lookup, and opens a result.</summary>
-	public class AssetLookupBaseApplet : Applet
+	public class AssetLookupBaseApplet : SearchApplet
 	{
-		string m_SearchId;
-		string m_Ucc;
+		string m_SearchId = "Asset";
 
 		protected virtual string AssetMoniker { get { return "Welririx.AssetManagement.Asset"; } }
 
-		public List<IComponent> SearchResults { get; private set; }
+		protected override string m_BIND { get { return m_SearchId; } }
 
-		/// <summary>The lookup's user control, shown by the host's lookup page.</summary>
-		public override string UserControlPath { get { return m_Ucc; } }
+		protected override string m_MONIKER { get { return AssetMoniker; } }
 
 		protected Result SetDefaultValues(string searchId)
 		{
 			m_SearchId = searchId;
-			SearchResults = new List<IComponent>();
-			CompList.Add(NewComponent(AssetMoniker), searchId);
-			return Result.Success;
-		}
-
-		public virtual Result InitView()
-		{
+			CompList.Add(AssetMoniker, searchId);
 			return Result.Success;
 		}
 
 		public Result InitView(string userControlPath)
 		{
-			m_Ucc = userControlPath;
-			return OpenWindow("~/AssetManagementApplet/Lookup.aspx", Width, Height);
-		}
-
-		/// <summary>Lists the assets whose fields contain every value entered (an empty search lists all).</summary>
-		public virtual Result PerformSearch()
-		{
-			var criteria = (Component)CompList.GetByID(m_SearchId);
-			var filled = criteria.Fields().Where(f => !Store.IsEmpty(f.Value)).ToList();
-			SearchResults = criteria.Find(r => filled.All(f =>
-				Convert.ToString(Store.Get(r, f.Key) ?? "").IndexOf(Convert.ToString(f.Value), StringComparison.OrdinalIgnoreCase) >= 0))
-				.Cast<IComponent>().ToList();
-			return Result.Success;
-		}
-
-		public Result ClearSearch()
-		{
-			CompList.GetByID(m_SearchId).Clear();
-			SearchResults = new List<IComponent>();
-			return Result.Success;
+			return InitView(false, false, userControlPath);
 		}
 
 		/// <summary>Opens the selected result in its asset's info viewer.</summary>

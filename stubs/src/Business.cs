@@ -70,10 +70,16 @@ namespace Welririx.Core.Business
 		/// <summary>A referenced component, stored in this row by its key.</summary>
 		protected T Child<T>(string field) where T : Component, new()
 		{
+			return (T)Child(field, typeof(T).FullName);
+		}
+
+		/// <summary>A referenced component of a class named by moniker.</summary>
+		protected Component Child(string field, string moniker)
+		{
 			Component child;
 			if (!m_Children.TryGetValue(field, out child))
 			{
-				child = new T();
+				child = (Component)ComponentFactory.Create(moniker);
 				object key = this[field];
 				if (!Store.IsEmpty(key))
 				{
@@ -82,8 +88,13 @@ namespace Welririx.Core.Business
 				}
 				m_Children[field] = child;
 			}
-			return (T)child;
+			return child;
 		}
+
+		public Result BeginTransaction() { return Store.BeginTransaction(); }
+
+		public Result CommitTransaction() { return Store.CommitTransaction(); }
+		public Result RollBackTransaction() { return Store.RollBackTransaction(); }
 
 		/// <summary>The child rows of this component, by this component's key in their field parentField.</summary>
 		protected ComponentCollection Collection(string name, string itemMoniker, string parentField)
@@ -102,6 +113,8 @@ namespace Welririx.Core.Business
 			foreach (var c in m_Children) row[c.Key] = c.Value.KeyValue;
 			return row;
 		}
+
+		public override string ToString() { return Convert.ToString(KeyValue, CultureInfo.InvariantCulture); }
 
 		/// <summary>The fields as stored, referenced components by their keys.</summary>
 		public Dictionary<string, object> Fields() { return Row(); }
@@ -200,6 +213,157 @@ namespace Welririx.Core.Business
 		}
 	}
 
+	/// <summary>A collection that is itself a component: the rows of the class its name less "Collection" names.</summary>
+	public class ComponentSet : IComponent, IEnumerable
+	{
+		List<Component> m_Items = new List<Component>();
+		readonly List<Component> m_Removed = new List<Component>();
+		string m_ParentField;
+		object m_ParentKey;
+
+		public string ItemMoniker
+		{
+			get { string n = GetType().FullName; return n.EndsWith("Collection") ? n.Substring(0, n.Length - "Collection".Length) : n; }
+		}
+
+		public object this[string field] { get { return null; } set { } }
+		public bool AutoLoad { get; set; }
+		public bool ProcessCollectionsRecursively { get; set; }
+		public int Count { get { return m_Items.Count; } }
+		public Component this[int index] { get { return m_Items[index]; } }
+
+		public Component NewItem() { return (Component)ComponentFactory.Create(ItemMoniker); }
+
+		/// <summary>Loads the rows whose field parentField holds the parent's key.</summary>
+		public Result LoadByParent(string parentField, object parentKey)
+		{
+			m_ParentField = parentField;
+			m_ParentKey = parentKey;
+			return Load();
+		}
+
+		public Result Load()
+		{
+			m_Removed.Clear();
+			m_Items = m_ParentField == null ? NewItem().Find(r => true)
+				: NewItem().Find(r => Store.Same(Store.Get(r, m_ParentField), m_ParentKey));
+			return m_Items.Count == 0 ? Result.NoDataFound : Result.Success;
+		}
+
+		public Result LoadByKey() { return Load(); }
+		public Result LoadByID() { return Load(); }
+
+		public Result Add(Component item)
+		{
+			m_Items.Add(item);
+			return Result.Success;
+		}
+
+		public Result Remove(Component item)
+		{
+			if (!m_Items.Remove(item)) return Result.NoDataFound;
+			m_Removed.Add(item);
+			return Result.Success;
+		}
+
+		/// <summary>Stores the rows: new ones added under the parent, the others updated, removed ones deleted.</summary>
+		public Result Save()
+		{
+			Result retval = Result.Success;
+			foreach (Component c in m_Removed)
+				if (!Store.IsEmpty(c.KeyValue)) retval += c.Delete();
+			m_Removed.Clear();
+			foreach (Component c in m_Items)
+			{
+				if (m_ParentField != null) c[m_ParentField] = m_ParentKey;
+				retval += Store.IsEmpty(c.KeyValue) ? c.Add() : c.Update();
+			}
+			return retval;
+		}
+
+		/// <summary>Puts the rows under another parent, as they are saved next.</summary>
+		public void SetParent(string parentField, object parentKey)
+		{
+			m_ParentField = parentField;
+			m_ParentKey = parentKey;
+		}
+
+		Result IComponent.Add() { return Save(); }
+		public Result BeginTransaction() { return Store.BeginTransaction(); }
+		public Result CommitTransaction() { return Store.CommitTransaction(); }
+		public Result RollBackTransaction() { return Store.RollBackTransaction(); }
+		public Result Update() { return Save(); }
+
+		public Result Delete()
+		{
+			foreach (Component c in m_Items) Remove(c);
+			return Save();
+		}
+
+		public Result Clear()
+		{
+			m_Items.Clear();
+			m_Removed.Clear();
+			return Result.Success;
+		}
+
+		public IEnumerator GetEnumerator() { return m_Items.GetEnumerator(); }
+	}
+
+	/// <summary>Creates components by moniker (the full class name) from the loaded assemblies.</summary>
+	public static class ComponentFactory
+	{
+		public static Type FindType(string moniker)
+		{
+			foreach (var a in AppDomain.CurrentDomain.GetAssemblies())
+			{
+				Type t = a.GetType(moniker, false);
+				if (t != null) return t;
+			}
+			return null;
+		}
+
+		public static object Create(string moniker)
+		{
+			Type t = FindType(moniker);
+			if (t == null) throw new ArgumentException("Unknown moniker " + moniker);
+			return Activator.CreateInstance(t);
+		}
+	}
+
+	/// <summary>Creates a component outside an applet.</summary>
+	public static class ServerApplication
+	{
+		public static IComponent NewComponent(string moniker, User user)
+		{
+			return (IComponent)ComponentFactory.Create(moniker);
+		}
+	}
+
+	/// <summary>The components an applet works on, by id.</summary>
+	public class ComponentList
+	{
+		readonly Dictionary<string, IComponent> m_Items = new Dictionary<string, IComponent>(StringComparer.OrdinalIgnoreCase);
+
+		public void Add(IComponent component, string id) { m_Items[id] = component; }
+
+		/// <summary>Adds a new component of the moniker under the id.</summary>
+		public void Add(string moniker, string id) { m_Items[id] = (IComponent)ComponentFactory.Create(moniker); }
+
+		public IComponent GetByID(string id)
+		{
+			IComponent c;
+			return m_Items.TryGetValue(id, out c) ? c : null;
+		}
+
+		public void Remove(string id) { m_Items.Remove(id); }
+	}
+}
+
+namespace Welririx.Core
+{
+	using Welririx.Core.Business;
+
 	/// <summary>The rows of one kind that belong to a parent component.</summary>
 	public class ComponentCollection : IEnumerable
 	{
@@ -251,7 +415,7 @@ namespace Welririx.Core.Business
 
 		public IEnumerator GetEnumerator() { return Items.GetEnumerator(); }
 
-		internal Result Save()
+		public Result Save()
 		{
 			Result retval = Result.Success;
 			if (m_Items == null) return retval;
@@ -266,47 +430,10 @@ namespace Welririx.Core.Business
 			return retval;
 		}
 
-		internal void DeleteAll()
+		public void DeleteAll()
 		{
 			foreach (Component c in Items) c.Delete();
 			m_Items = null;
 		}
-	}
-
-	/// <summary>Creates components by moniker (the full class name) from the loaded assemblies.</summary>
-	public static class ComponentFactory
-	{
-		public static Type FindType(string moniker)
-		{
-			foreach (var a in AppDomain.CurrentDomain.GetAssemblies())
-			{
-				Type t = a.GetType(moniker, false);
-				if (t != null) return t;
-			}
-			return null;
-		}
-
-		public static object Create(string moniker)
-		{
-			Type t = FindType(moniker);
-			if (t == null) throw new ArgumentException("Unknown moniker " + moniker);
-			return Activator.CreateInstance(t);
-		}
-	}
-
-	/// <summary>The components an applet works on, by id.</summary>
-	public class ComponentList
-	{
-		readonly Dictionary<string, IComponent> m_Items = new Dictionary<string, IComponent>(StringComparer.OrdinalIgnoreCase);
-
-		public void Add(IComponent component, string id) { m_Items[id] = component; }
-
-		public IComponent GetByID(string id)
-		{
-			IComponent c;
-			return m_Items.TryGetValue(id, out c) ? c : null;
-		}
-
-		public void Remove(string id) { m_Items.Remove(id); }
 	}
 }

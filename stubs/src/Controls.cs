@@ -18,6 +18,12 @@ namespace Welririx.UI.Web.Controls
 	public class Page : System.Web.UI.Page
 	{
 		public Applet Applet;
+
+		/// <summary>The heading the page shows.</summary>
+		public string HeaderTitle { get; set; }
+
+		/// <summary>The file name of the page shown.</summary>
+		public string ViewPage { get { return Context == null ? null : System.IO.Path.GetFileName(Request.Path); } }
 		readonly List<Command> m_Commands = new List<Command>();
 
 		public static IEnumerable<System.Web.UI.Control> Descendants(System.Web.UI.Control root)
@@ -111,7 +117,8 @@ namespace Welririx.UI.Web.Controls
 			string html = sw.ToString();
 			var top = new System.Text.StringBuilder();
 			top.Append("<p><a href=\"").Append(ResolveUrl(Applet.HomePage)).Append("\">Start page</a></p>");
-			if (Applet.Title.Length > 0) top.Append("<h1>").Append(HttpUtility.HtmlEncode(Applet.Title)).Append("</h1>");
+			if (!string.IsNullOrEmpty(HeaderTitle)) top.Append("<h1>").Append(HttpUtility.HtmlEncode(HeaderTitle)).Append("</h1>");
+			else if (Applet.Title.Length > 0) top.Append("<h1>").Append(HttpUtility.HtmlEncode(Applet.Title)).Append("</h1>");
 			foreach (string m in Applet.Messages) top.Append("<div class=\"message\">").Append(HttpUtility.HtmlEncode(m)).Append("</div>");
 			Applet.Messages.Clear();
 			Applet.ValidationMessages.Clear();
@@ -148,6 +155,26 @@ namespace Welririx.UI.Web.Controls
 		}
 	}
 
+	/// <summary>Sets a property of a control, named by its id or decorated name, before the page renders.</summary>
+	public class CmdSetControlAttribute : Command
+	{
+		readonly string m_Control, m_Attribute;
+		readonly object m_Value;
+
+		public CmdSetControlAttribute(string control, string attribute, object value)
+		{
+			m_Control = control;
+			m_Attribute = attribute;
+			m_Value = value;
+		}
+
+		public override void Execute(Page page)
+		{
+			var c = Page.Descendants(page).FirstOrDefault(x => x.UniqueID == m_Control || x.ID == m_Control);
+			if (c != null) Applet.SetMember(c, m_Attribute, m_Value);
+		}
+	}
+
 	/// <summary>Base of the host's controls: an id, a bind path, a caption.</summary>
 	[ParseChildren(false)]
 	[PersistChildren(true)]
@@ -173,7 +200,7 @@ namespace Welririx.UI.Web.Controls
 			return v;
 		}
 
-		protected string Text(object v)
+		protected static string Format(object v)
 		{
 			if (v is DateTime) return ((DateTime)v) == DateTime.MinValue ? "" : ((DateTime)v).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
 			return Convert.ToString(v, CultureInfo.InvariantCulture) ?? "";
@@ -211,7 +238,7 @@ namespace Welririx.UI.Web.Controls
 		protected void RenderValidation(HtmlTextWriter w)
 		{
 			string msg;
-			if (Applet != null && ID != null && Applet.ValidationMessages.TryGetValue(ID, out msg))
+			if (Applet != null && ID != null && (Applet.ValidationMessages.TryGetValue(ID, out msg) || Applet.ValidationMessages.TryGetValue(UniqueID, out msg)))
 				w.Write(" <span class=\"validation\">" + HttpUtility.HtmlEncode(msg) + "</span>");
 		}
 
@@ -224,13 +251,20 @@ namespace Welririx.UI.Web.Controls
 	{
 		public bool MultiLine { get; set; }
 
+		/// <summary>The value shown: set by an applet, it is what the page shows and posts.</summary>
+		public string Text
+		{
+			get { return Format(CurrentValue()); }
+			set { Applet.VContext.ControlValues[ID] = value; }
+		}
+
 		protected override void Render(HtmlTextWriter w)
 		{
 			w.Write("<div class=\"field\">");
 			RenderCaption(w);
 			string ro = ReadOnly ? " readonly=\"readonly\"" : "";
-			if (MultiLine) w.Write("<textarea id=\"" + ID + "\" name=\"" + UniqueID + "\"" + ro + ">" + HttpUtility.HtmlEncode(Text(CurrentValue())) + "</textarea>");
-			else w.Write("<input type=\"text\" id=\"" + ID + "\" name=\"" + UniqueID + "\" value=\"" + Attr(Text(CurrentValue())) + "\"" + ro + " />");
+			if (MultiLine) w.Write("<textarea id=\"" + ID + "\" name=\"" + UniqueID + "\"" + ro + ">" + HttpUtility.HtmlEncode(Format(CurrentValue())) + "</textarea>");
+			else w.Write("<input type=\"text\" id=\"" + ID + "\" name=\"" + UniqueID + "\" value=\"" + Attr(Format(CurrentValue())) + "\"" + ro + " />");
 			RenderValidation(w);
 			w.Write("</div>");
 		}
@@ -260,7 +294,7 @@ namespace Welririx.UI.Web.Controls
 		{
 			w.Write("<div class=\"field\">");
 			RenderCaption(w);
-			w.Write("<span id=\"" + ID + "\">" + HttpUtility.HtmlEncode(string.IsNullOrEmpty(Bind) ? Text : base.Text(CurrentValue())) + "</span></div>");
+			w.Write("<span id=\"" + ID + "\">" + HttpUtility.HtmlEncode(string.IsNullOrEmpty(Bind) ? Text : Format(CurrentValue())) + "</span></div>");
 		}
 	}
 
@@ -274,7 +308,7 @@ namespace Welririx.UI.Web.Controls
 		protected override void Render(HtmlTextWriter w)
 		{
 			object v = CurrentValue();
-			bool on = v is bool ? (bool)v : (v != null && (Text(v) == "1" || Text(v).Equals("true", StringComparison.OrdinalIgnoreCase)));
+			bool on = v is bool ? (bool)v : (v != null && (Format(v) == "1" || Format(v).Equals("true", StringComparison.OrdinalIgnoreCase)));
 			w.Write("<div class=\"field\">");
 			RenderCaption(w);
 			w.Write("<input type=\"hidden\" name=\"__cb$" + UniqueID + "\" value=\"1\" /><input type=\"checkbox\" id=\"" + ID + "\" name=\"" + UniqueID + "\" value=\"true\"" + (on ? " checked=\"checked\"" : "") + " />");
@@ -293,7 +327,7 @@ namespace Welririx.UI.Web.Controls
 			List<KeyValuePair<string, string>> items;
 			if (Applet == null || !Applet.DropDownItems.TryGetValue(ID, out items))
 				items = (Items ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(s => new KeyValuePair<string, string>(s, s)).ToList();
-			string cur = Text(CurrentValue());
+			string cur = Format(CurrentValue());
 			w.Write("<div class=\"field\">");
 			RenderCaption(w);
 			w.Write("<select id=\"" + ID + "\" name=\"" + UniqueID + "\"><option value=\"\"></option>");
@@ -416,7 +450,7 @@ namespace Welririx.UI.Web.Controls
 
 		public string Title { get; set; }
 		public string Method { get; set; }
-		public string AppletId { get; set; }
+		public int AppletId { get; set; }
 
 		/// <summary>The tab's key: its id.</summary>
 		public string Key { get { return ID; } }
@@ -551,7 +585,7 @@ namespace Welririx.UI.Web.Controls
 			for (int i = 0; i < rows.Count; i++)
 			{
 				w.Write("<tr>");
-				foreach (var c in cols) w.Write("<td>" + HttpUtility.HtmlEncode(Text(Path(rows[i], c.Bind))) + "</td>");
+				foreach (var c in cols) w.Write("<td>" + HttpUtility.HtmlEncode(Format(Path(rows[i], c.Bind))) + "</td>");
 				w.Write("<td>");
 				if (!string.IsNullOrEmpty(SelectRule)) w.Write("<button type=\"submit\" name=\"__evt\" value=\"" + ID + "|@select|" + i + "\">Open</button> ");
 				if (!string.IsNullOrEmpty(DeleteRule)) w.Write("<button type=\"submit\" name=\"__evt\" value=\"" + ID + "|@delete|" + i + "\">Delete</button>");
@@ -577,6 +611,10 @@ namespace Welririx.UI.Web.Controls
 			public object Value;
 		}
 
+		public class GridRowCollection : List<GridRow>
+		{
+		}
+
 		public class GridRow
 		{
 			public IComponent Component;
@@ -588,9 +626,9 @@ namespace Welririx.UI.Web.Controls
 		public string Bind;
 		public bool NeedsRefresh;
 		public List<GridColumn> Columns = new List<GridColumn>();
-		public List<GridRow> AddedRows = new List<GridRow>();
-		public List<GridRow> UpdatedRows = new List<GridRow>();
-		public List<GridRow> SelectedRows = new List<GridRow>();
+		public GridRowCollection AddedRows = new GridRowCollection();
+		public GridRowCollection UpdatedRows = new GridRowCollection();
+		public GridRowCollection SelectedRows = new GridRowCollection();
 		public List<object> DeletedKeys = new List<object>();
 
 		/// <summary>The edits are taken into the components: the state forgets them.</summary>
@@ -606,6 +644,36 @@ namespace Welririx.UI.Web.Controls
 		{
 			NeedsRefresh = reload;
 			return Result.Success;
+		}
+	}
+}
+
+namespace Welririx.UI.Web.Controls
+{
+	/// <summary>A from/to range a search applies to the property path its Bind names.</summary>
+	public class SearchRangeValue
+	{
+		public string Bind;
+		public string From;
+		public string To;
+	}
+
+	public class SearchRange : WControl
+	{
+		public override void ReadPosted(NameValueCollection form, Applet applet)
+		{
+			string from = form[UniqueID + "$from"], to = form[UniqueID + "$to"];
+			if (from == null && to == null) return;
+			applet.VContext.ControlValues[ID] = new SearchRangeValue { Bind = Bind, From = from, To = to };
+		}
+
+		protected override void Render(HtmlTextWriter w)
+		{
+			var v = CurrentValue() as SearchRangeValue ?? new SearchRangeValue();
+			w.Write("<div class=\"field\">");
+			RenderCaption(w);
+			w.Write("<input type=\"date\" name=\"" + UniqueID + "$from\" value=\"" + Attr(v.From) + "\" /> to <input type=\"date\" name=\"" + UniqueID + "$to\" value=\"" + Attr(v.To) + "\" />");
+			w.Write("</div>");
 		}
 	}
 }

@@ -82,5 +82,8 @@ namespace Welririx.Core
 		Result Update();
 		Result Delete();
 		Result Clear();
+		Result BeginTransaction();
+		Result CommitTransaction();
+		Result RollBackTransaction();
 	}
 }

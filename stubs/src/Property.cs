@@ -7,6 +7,18 @@ using Welririx.UI.Web.Controls;
 
 namespace Welririx.Property
 {
+	public interface IAddress : Welririx.Core.IComponent
+	{
+		int AddressKey { get; set; }
+	}
+
+	public class Address : Welririx.Core.Business.Component, IAddress
+	{
+		protected override string KeyName { get { return "AddressKey"; } }
+
+		public int AddressKey { get { return GetInt("AddressKey"); } set { Set("AddressKey", value); } }
+	}
+
 	/// <summary>The fields of an address, bound to the address component its Bind names.</summary>
 	public class AddressControl : WControl
 	{
@@ -28,7 +40,7 @@ namespace Welririx.Property
 			foreach (string f in s_Fields)
 			{
 				object v = Applet == null || string.IsNullOrEmpty(Bind) ? null : Applet.GetComponentProperty(Bind + "." + f);
-				w.Write("<div class=\"field\"><label>" + f + "</label> <input type=\"text\" name=\"" + UniqueID + "$" + f + "\" value=\"" + Attr(Text(v)) + "\" /></div>");
+				w.Write("<div class=\"field\"><label>" + f + "</label> <input type=\"text\" name=\"" + UniqueID + "$" + f + "\" value=\"" + Attr(Format(v)) + "\" /></div>");
 			}
 			w.Write("</fieldset>");
 		}

@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using Welririx.Core;
 
 namespace Welririx.Core.Data
 {
@@ -45,6 +46,36 @@ namespace Welririx.Core.Data
 					Table(parts[0]).Add(row);
 				}
 			}
+		}
+
+		static Dictionary<string, List<Dictionary<string, object>>> s_Saved;
+
+		/// <summary>Keeps a copy of every table, to go back to on roll-back.</summary>
+		public static Result BeginTransaction()
+		{
+			lock (s_Lock)
+			{
+				Table("Asset");
+				s_Saved = s_Tables.ToDictionary(t => t.Key, t => t.Value.Select(r => new Dictionary<string, object>(r, StringComparer.OrdinalIgnoreCase)).ToList(), StringComparer.OrdinalIgnoreCase);
+			}
+			return Result.Success;
+		}
+
+		public static Result CommitTransaction()
+		{
+			lock (s_Lock) s_Saved = null;
+			return Result.Success;
+		}
+
+		public static Result RollBackTransaction()
+		{
+			lock (s_Lock)
+			{
+				if (s_Saved == null) return new Result(30139, ResultSeverity.Error, "No transaction is open.");
+				s_Tables = s_Saved;
+				s_Saved = null;
+			}
+			return Result.Success;
 		}
 
 		public static List<Dictionary<string, object>> Select(string table, Func<Dictionary<string, object>, bool> where)

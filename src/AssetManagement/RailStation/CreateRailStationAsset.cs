@@ -1,17 +1,8 @@
 using System;
 using Welririx.Core;
-using Welririx.Data;
-using Welririx.Data.Database;
-using Welririx.Logging;
-using Welririx.DataSet;
-using Welririx.UI.Base;
 using Welririx.UI.Web;
 using Welririx.UI.Web.Controls;
 using Welririx.Core.Business;
-using Welririx.Core.Messages;
-using Welririx.Core.Utilities.MultiLang;
-using Welririx.UI.Web.Security.Session;
-using Welririx.UI.Web.Events;
 
 namespace Welririx.AssetManagement.Railway
 {

@@ -1,15 +1,8 @@
-using Welririx.Logging;
 using Welririx.Core;
-using Welririx.Core.Messages;
 using Welririx.Core.Business;
 using Welririx.UI.Web;
 using Welririx.UI.Web.Controls;
-using Welririx.UI.Base;
 using Welririx.AssetManagement;
-using Welririx.Data;
-using Welririx.Data.Database;
-using Welririx.Data.Command;
-using Welririx.Data.Utilities;
 
 namespace Welririx.AssetManagement.Railway
 {

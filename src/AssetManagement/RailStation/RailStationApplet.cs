@@ -1,9 +1,7 @@
 using System;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Messages;
 using Welririx.AssetManagement;
-using Welririx.UI.Web.Events;
 using Welririx.UI.Web.Controls;
 
 namespace Welririx.AssetManagement.Railway

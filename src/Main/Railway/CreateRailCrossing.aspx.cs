@@ -7,8 +7,6 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using Welririx.UI.Web.Controls;
-using Welririx.UI.Web.Events;
-using Welririx.Core.Authorization;
 using Welririx.Core;
 using Welririx.Core.Business;
 

@@ -1,10 +1,8 @@
 using System;
 using Welririx.AssetManagement;
 using Welririx.UI.Web.Controls;
-using Welririx.UI.Web.Events;
 
 using Welririx.Core;
-using Welririx.Core.Authorization;
 using Welririx.Core.Business;
 using Welririx.UI;
 using Welririx.UI.Web;

@@ -1,11 +1,9 @@
 using System;
 using Welririx.UI.Web.Controls;
-using Welririx.UI.Web.Events;
 using Welririx.UI;
 using Welririx.UI.Web;
 
 using Welririx.Core;
-using Welririx.Core.Authorization;
 using Welririx.Core.Business;
 using Welririx.AssetManagement;
 

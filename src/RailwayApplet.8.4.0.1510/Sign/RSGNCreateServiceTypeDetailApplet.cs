@@ -6,7 +6,6 @@ using System.Web.UI.HtmlControls;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Differences;
 using Welririx.UI.Web.Controls;
 
 namespace Welririx.AssetManagement.Railway

@@ -7,7 +7,6 @@ using System.Web.UI.HtmlControls;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
 using Welririx.UI.Web.Controls;
 
 namespace Welririx.AssetManagement.Railway

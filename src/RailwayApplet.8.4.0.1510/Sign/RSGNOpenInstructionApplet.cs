@@ -7,7 +7,6 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.UI.Web.Controls;
-using Welririx.Persistence;
 namespace Welririx.AssetManagement.Railway
 {
 	/// <summary>

@@ -9,7 +9,6 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 
-using Welririx.Persistence;
 
 using Welririx.UI.Web.Controls;
 

@@ -8,8 +8,6 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 
-using Welririx.Persistence;
-using Welririx.Persistence.Criterion;
 
 using Welririx.AssetManagement;
 

@@ -9,8 +9,6 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 
-using Welririx.Persistence;
-using Welririx.Persistence.Criterion;
 
 using Welririx.AssetManagement;
 

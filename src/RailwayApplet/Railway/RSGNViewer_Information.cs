@@ -3,14 +3,9 @@ using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Messages;
 using Welririx.AssetManagement;
-using Welririx.Data;
-using Welririx.Logging;
 using Welririx.UI.Web;
 using Welririx.UI.Web.Controls;
-using Welririx.UI.Web.Addressing;
-using Welririx.UI.Web.Events;
 
 namespace Welririx.AssetManagement.Railway
 {

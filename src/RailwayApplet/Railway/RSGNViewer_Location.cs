@@ -4,10 +4,7 @@ using System.Web.UI.HtmlControls;
 using Welririx.Property;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Messages;
 using Welririx.AssetManagement;
-using Welririx.Data;
-using Welririx.Logging;
 using Welririx.UI.Web;
 using Welririx.UI.Web.Controls;
 

@@ -7,10 +7,8 @@ using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using Welririx.UI.Web;
 using Welririx.UI.Web.Controls;
-using Welririx.UI.Web.Events;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Business.DBObject;
 
 
 

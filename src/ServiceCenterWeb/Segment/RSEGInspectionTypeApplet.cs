@@ -1,5 +1,4 @@
 using Welririx.Core;
-using Welririx.UI.Web.Events;
 using Welririx.Core.Business;
 using Welririx.UI.Web.Controls;
 using System.Web.UI;

@@ -4,7 +4,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using Welririx.Core;
-using Welririx.UI.Web.Events;
 using Welririx.UI.Web.Controls;
 using Welririx.Core.Business;
 

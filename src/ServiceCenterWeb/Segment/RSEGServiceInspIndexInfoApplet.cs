@@ -1,5 +1,4 @@
 using Welririx.Core;
-using Welririx.UI.Web.Events;
 using Welririx.Core.Business;
 
 namespace Welririx.AssetManagement.Railway 

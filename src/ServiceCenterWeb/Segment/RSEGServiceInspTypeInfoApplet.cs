@@ -1,5 +1,4 @@
 using Welririx.Core;
-using Welririx.UI.Web.Events;
 using Welririx.UI.Web.Controls;
 using Welririx.Core.Business;
 

@@ -1,6 +1,5 @@
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.UI.Web.Events;
 
 namespace Welririx.AssetManagement.Railway 
 {

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Web;
 using System.Web.SessionState;
 using Welririx.UI.Web.Controls;
-using KeyValuePair = Welririx.Core.KeyValuePair;
 
 namespace Welririx.AssetManagement.Railway
 {

@@ -2,15 +2,10 @@ using System.Web;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Cache;
-using Welririx.Core.Events;
-using Welririx.Log;
-using Welririx.UI.Framework;
 using Welririx.UI.Web.Controls;
 
 using Welririx.AssetManagement;
 
-using KeyValuePair = Welririx.Core.KeyValuePair;
 
 namespace Welririx.AssetManagement.Railway 
 {

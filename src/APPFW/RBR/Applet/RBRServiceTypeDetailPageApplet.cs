@@ -3,7 +3,6 @@ using Welririx.Core.Business;
 using Welririx.UI.Web;
 
 using Welririx.UI.Web.Controls;
-using Welririx.UI.Web.Events;
 
 namespace Welririx.AssetManagement.Railway
 {

@@ -2,7 +2,6 @@ using Welririx.UI.Web;
 using Welririx.UI.Web.Controls;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.UI.Web.Events;
 
 namespace Welririx.AssetManagement.Railway
 {

@@ -1,10 +1,8 @@
 using System;
 using System.Collections;
-using Welririx.AssetManagement.AssetApp;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Search;
 using Welririx.Property;
 using Welririx.UI.Web.Controls;
 using Welririx.UI.Web;

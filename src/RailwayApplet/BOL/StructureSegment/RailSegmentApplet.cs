@@ -4,7 +4,6 @@ using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.UI.Web;
 using Welririx.UI.Web.Controls;
-using Welririx.UI.Web.Events;
 using Welririx.AssetManagement;
 using Welririx.AssetManagement.Railway;
 using Welririx.Property;

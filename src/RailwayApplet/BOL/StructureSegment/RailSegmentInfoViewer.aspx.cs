@@ -1,5 +1,4 @@
 using System;
-using Welririx.UI.Common;
 using Welririx.UI.Web.Controls;
 using Welririx.AssetManagement;
 using Welririx.Property;

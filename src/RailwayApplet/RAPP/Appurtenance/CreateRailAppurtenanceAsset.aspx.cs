@@ -6,11 +6,6 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using Welririx.UI.Web.Controls;
-using Welririx.UI.WebApplet;
-using Welririx.UI.WebApplet.Rules;
-using Welririx.UI.WebApplet.Events;
-using Welririx.UI.Web.Events;
-using Welririx.UI.Web.Rules;
 using Welririx.AssetManagement;
 using Welririx.Core;
 

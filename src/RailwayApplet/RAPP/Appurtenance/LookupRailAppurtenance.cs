@@ -1,11 +1,6 @@
 using Welririx.AssetManagement;
 using Welririx.Core;
-using Welririx.Core.InformationAddress;
-using Welririx.Data.SchemaRepository.Collections;
-using Welririx.Interfaces;
 using Welririx.UI.Web.Controls;
-using Welririx.UI.WebApplet;
-using Welririx.UI.WebApplet.Rules;
 using Welririx.Core.Business;
 
 namespace Welririx.AssetManagement.Railway

@@ -1,21 +1,8 @@
 using System;
 using Welririx.AssetManagement;
 using Welririx.Core;
-using Welririx.Core.BizComponents.General;
 using Welririx.Core.Business;
-using Welririx.Core.DBManager;
-using Welririx.Data.SchemaRepository;
-using Welririx.Data.SchemaRepository.Collections;
-using Welririx.Foundation.SystemCodes;
-using Welririx.Interfaces;
 using Welririx.UI.Web.Controls;
-using Welririx.UI.WebApplet;
-using Welririx.UI.WebApplet.Events;
-using Welririx.UI.WebApplet.Rules.Validations.Cultural;
-using Welririx.Utility.Logging;
-using Welririx.Event;
-using Welririx.UI.Web.Events;
-using Welririx.Collection;
 
 
 namespace Welririx.AssetManagement.Railway

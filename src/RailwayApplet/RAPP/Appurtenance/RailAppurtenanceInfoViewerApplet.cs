@@ -2,14 +2,7 @@ using System;
 using Welririx.AssetManagement;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Data.SchemaRepository;
-using Welririx.Data.SchemaRepository.Collections;
-using Welririx.Event;
-using Welririx.Foundation.SystemCodes;
-using Welririx.Utility.Logging;
 using Welririx.UI.Web.Controls;
-using Welririx.UI.WebApplet;
-using Welririx.UI.WebApplet.Events;
 namespace Welririx.AssetManagement.Railway
 {
     /// <summary>

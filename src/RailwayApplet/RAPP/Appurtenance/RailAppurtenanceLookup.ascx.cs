@@ -1,11 +1,7 @@
 using System;
 using Welririx.AssetManagement;
 using Welririx.Core;
-using Welririx.Data.SchemaRepository.Collections;
-using Log = Welririx.Utility.Logging.Logger;
-using COM = Welririx.Common;
 using Welririx.UI.Web.Controls;
-using Welririx.AssetManagement.Gazette;
 
 namespace Welririx.AssetManagement.Railway
 {

@@ -1,13 +1,6 @@
 using System;
 using Welririx.AssetManagement;
 using Welririx.Core;
-using Welririx.Event;
-using Welririx.Data.SchemaRepository;
-using Welririx.Data.SchemaRepository.Collections;
-using Welririx.Interfaces;
-using Boolean = Welririx.Common.Boolean;
-using Int32 = Welririx.Common.Int32;
-using Log = Welririx.Utility.Logging.Logger;
 
 namespace Welririx.AssetManagement.Railway
 {

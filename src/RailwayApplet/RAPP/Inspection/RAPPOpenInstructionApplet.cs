@@ -1,7 +1,5 @@
 using Welririx.AssetManagement;
 using Welririx.Core;
-using Welririx.Data.SchemaRepository;
-using Welririx.Data.SchemaRepository.Collections;
 
 namespace Welririx.AssetManagement.Railway
 {

@@ -1,11 +1,6 @@
 using Welririx.Core.Business;
 using Welririx.AssetManagement;
 using Welririx.Core;
-using Welririx.Event;
-using Welririx.Data.SchemaRepository;
-using Welririx.Data.SchemaRepository.Collections;
-using Log = Welririx.Utility.Logging.Logger;
-using COM = Welririx.Common;
 using Welririx.UI.Web.Controls;
 
 namespace Welririx.AssetManagement.Railway

@@ -1,11 +1,6 @@
 using Welririx.AssetManagement;
 using Welririx.Core;
-using Welririx.Data.SchemaRepository;
-using Welririx.Data.SchemaRepository.Collections;
-using Welririx.Event;
 using Welririx.UI.Web.Controls;
-using Log = Welririx.Utility.Logging.Logger;
-using COM = Welririx.Common;
 
 namespace Welririx.AssetManagement.Railway
 {

@@ -1,11 +1,6 @@
 using Welririx.Core.Business;
 using Welririx.AssetManagement;
 using Welririx.Core;
-using Welririx.Event;
-using Welririx.Data.SchemaRepository;
-using Welririx.Data.SchemaRepository.Collections;
-using Welririx.Foundation.SystemCodes;
-using Log = Welririx.Utility.Logging.Logger;
 using Welririx.UI.Web.Controls;
 
 namespace Welririx.AssetManagement.Railway

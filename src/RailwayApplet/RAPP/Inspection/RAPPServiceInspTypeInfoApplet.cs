@@ -1,13 +1,6 @@
 using Welririx.AssetManagement;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Data.SchemaRepository;
-using Welririx.Data.SchemaRepository.Collections;
-using Welririx.Event;
-using Welririx.Foundation.Metadata;
-using Welririx.Foundation.SystemCodes;
-using Boolean = Welririx.Common.Boolean;
-using Log = Welririx.Utility.Logging.Logger;
 
 namespace Welririx.AssetManagement.Railway
 {

@@ -2,11 +2,6 @@ using System;
 using Welririx.Core.Business;
 using Welririx.AssetManagement;
 using Welririx.Core;
-using Welririx.Event;
-using Welririx.Data.SchemaRepository;
-using Welririx.Foundation.SystemCodes;
-using Log = Welririx.Utility.Logging.Logger;
-using COM = Welririx.Common;
 using Welririx.UI.Web.Controls;
 
 namespace Welririx.AssetManagement.Railway

@@ -1,10 +1,5 @@
 using Welririx.AssetManagement;
 using Welririx.Core;
-using Welririx.Event;
-using Welririx.Data.SchemaRepository;
-using Welririx.Data.SchemaRepository.Collections;
-using Log = Welririx.Utility.Logging.Logger;
-using COM = Welririx.Common;
 
 namespace Welririx.AssetManagement.Railway
 {

@@ -1,13 +1,6 @@
 using Welririx.AssetManagement;
 using Welririx.Core.Business;
 using Welririx.Core;
-using Welririx.Event;
-using Welririx.Interfaces;
-using Welririx.Data.SchemaRepository;
-using Welririx.Data.SchemaRepository.Collections;
-using Welririx.Collection;
-using Log = Welririx.Utility.Logging.Logger;
-using COM = Welririx.Common;
 using Welririx.UI.Web.Controls;
 
 namespace Welririx.AssetManagement.Railway

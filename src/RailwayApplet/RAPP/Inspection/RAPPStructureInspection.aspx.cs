@@ -5,7 +5,6 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
-using Welririx.AssetManagement.Bridge;
 using Welririx.UI.Web.Controls;
 
 namespace Welririx.AssetManagement.Railway

@@ -3,22 +3,9 @@ using System.Web;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using Welririx.Core;
-using Welririx.Core.Users.AccessClasses;
-using Welririx.Staff;
-using Welririx.Person;
 using Welririx.UI.Web.Controls;
-using Welririx.Core.Queries;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.AssetManagement.Resources;
-using Welririx.AssetManagement.Location;
-using Welririx.UI.Web.Controls.DynamicSearchApplets;
-using Welririx.UI.Web.Controls.WindowClasses;
-using Welririx.Core.Configuration;
-using Welririx.AssetManagement.Schedules;
-using Welririx.AssetManagement.IMMS;
-using Welririx.Core.Queries.QueryOperators;
-using Welririx.UI.Web.Controls.Validator;
 
 namespace Welririx.AssetManagement.Railway
 {

@@ -4,11 +4,7 @@ using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using Welririx.Core;
 using Welririx.UI.Web.Controls;
-using Welririx.Core.Queries;
-using Welririx.Core.Queries.QueryOperators;
 using Welririx.Core.Business;
-using Welririx.UI.Web.Controls.WindowClasses;
-using Welririx.AssetManagement.Schedules;
 
 
 namespace Welririx.AssetManagement.Railway

@@ -8,18 +8,10 @@ using System.Web.UI.HtmlControls;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Users;
-using Welririx.Core.Queries;
 using Welririx.Core.Business;
-using Welririx.Core.Users.AccessClasses;
 using Welririx.UI.Web.Controls;
-using Welririx.UI.Web.Controls.Validator;
-using Welririx.AssetManagement.IMMS;
-using Welririx.AssetManagement.Resources;
 using Welririx.AssetManagement;
-using Welririx.AssetManagement.Inspections;
 using Welririx.Property;
-using Welririx.Core.AccessGroup;
 
 namespace Welririx.AssetManagement.Railway
 {

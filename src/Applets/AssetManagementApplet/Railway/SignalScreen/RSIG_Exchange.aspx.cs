@@ -7,29 +7,11 @@ using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 
 using Welririx.Core;
-using Welririx.Core.Characteristics;
 using Welririx.Core.Data;
-using Welririx.Core.Users;
-using Welririx.Core.Configuration;
-using Welririx.Core.Queries;
 using Welririx.Core.Business;
-using Welririx.Core.Users.AccessClasses;
 using Welririx.UI.Web.Controls;
-using Welririx.UI.Web.Controls.WindowClasses;
-using Welririx.UI.Web.Controls.Validator;
-using Welririx.AssetManagement.AssetType;
-using Welririx.AssetManagement.IMMS;
-using Welririx.AssetManagement.Location;
-using Welririx.AssetManagement.Resources;
-using Welririx.UI.Web.Controls.DynamicSearchApplets;
 using Welririx.Property;
-using Welririx.Account;
 using Welririx.AssetManagement;
-using Welririx.AssetManagement.Inspections;
-using Welririx.RM.Request;
-using Welririx.WorkOrders.EngNotice;
-using Welririx.WorkOrders.WorkOrders;
-using Welririx.AssetManagement.State;
 
 namespace Welririx.AssetManagement.Railway
 {

@@ -1,8 +1,6 @@
 namespace Welririx.AssetManagement.Railway
 {
 	using Welririx.Core;
-	using Welririx.Core.Messaging;
-	using Welririx.AssetManagement.Event;
 	using Welririx.UI;
 	using Welririx.UI.Web.Controls;
 

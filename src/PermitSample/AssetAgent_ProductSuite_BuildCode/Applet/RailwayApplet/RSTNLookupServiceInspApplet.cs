@@ -1,7 +1,6 @@
 namespace Welririx.AssetManagement.Railway
 {
     using Welririx.Core;
-    using Welririx.Core.Messaging;
     using Welririx.Core.Data;
     using Welririx.UI;
     using Welririx.UI.Web.Controls;

@@ -1,8 +1,6 @@
 namespace Welririx.AssetManagement.Railway
 {
-	using Welririx.AssetManagement.Event;
 	using Welririx.Core;
-	using Welririx.Core.Messaging;
 	using Welririx.UI.Web.Controls;
     /// <summary>
     /// This is the implementation of the ServiceInspTypeDetailApplet for Service Inspection Type Detail Page. 

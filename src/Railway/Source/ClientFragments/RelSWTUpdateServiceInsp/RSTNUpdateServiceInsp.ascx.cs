@@ -4,13 +4,10 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using Welririx.Core;
-using Welririx.UI.SecureWEB;
-using Welririx.Extensible;
 using Welririx.AssetManagement.Railway;
 using Welririx.Core.Business;
 using Welririx.AssetManagement;
 using Welririx.UI.Web.Controls;
-using Welririx.UI.Web.Events;
 
 namespace Welririx.AssetManagement.Railway
 {

@@ -3,8 +3,6 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
-using Welririx.UI.SecureWEB;
-using Welririx.Extensible;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.AssetManagement;

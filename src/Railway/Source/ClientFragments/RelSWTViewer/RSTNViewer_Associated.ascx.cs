@@ -1,17 +1,11 @@
-using Welririx.UI.Web.Collection;
 using System;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
-using Welririx.UI.SecureWEB;
-using Welririx.Extensible;
-using Welririx.Search;
 using Welririx.UI;
-using Welririx.UI.Extensible;
 using Welririx.UI.Web;
 using Welririx.UI.Web.Controls;
-using Welririx.Portal;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.AssetManagement;

@@ -3,14 +3,9 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
-using Welririx.UI.SecureWEB;
-using Welririx.Extensible;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.AssetManagement.Extensions;
 using Welririx.AssetManagement;
-using Welririx.Portal;
-using Welririx.UI.Web.Collection;
 using Welririx.Property;
 
 namespace Welririx.AssetManagement.Railway

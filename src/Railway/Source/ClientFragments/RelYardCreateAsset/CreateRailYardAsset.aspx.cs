@@ -8,10 +8,6 @@ using Welririx.UI;
 using Welririx.UI.Web.Controls;
 using Welririx.AssetManagement;
 using Welririx.AssetManagement.Railway;
-using Welririx.Localization;
-using Welririx.UI.SecureWEB;
-using Welririx.Extensible;
-using Welririx.Extensible.Utilities;
 using System.Resources;
 
 namespace Welririx.AssetManagement.Railway

@@ -3,17 +3,11 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using Welririx.Core;
-using Welririx.Extensible;
-using Welririx.Utilities;
 using Welririx.UI;
-using Welririx.UI.Web.Composites;
 using Welririx.UI.Web.Controls;
-using Welririx.UI.Web.Data;
-using Welririx.Constants;
 using Welririx.AssetManagement.Railway;
 using Welririx.AssetManagement;
 using Welririx.UI.Web;
-using Welririx.UI.Web.Events;
 
 
 namespace Welririx.AssetManagement.Railway

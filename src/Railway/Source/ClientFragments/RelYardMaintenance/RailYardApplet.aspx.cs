@@ -4,18 +4,11 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using Welririx.Core;
-using Welririx.UI.SecureWEB;
-using Welririx.Constants;
-using Welririx.Extensible;
 using Welririx.UI;
 using Welririx.UI.Web;
-using Welririx.UI.Web.Composites;
 using Welririx.UI.Web.Controls;
-using Welririx.UI.Web.Data;
 using Welririx.AssetManagement;
 using Welririx.AssetManagement.Railway;
-using Welririx.Portal;
-using Welririx.UI.Web.Events;
 
 namespace Welririx.AssetManagement.Railway
 {

@@ -3,14 +3,7 @@ using System.Web;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using Welririx.Core;
-using Welririx.Core.Users.AccessClasses;
-using Welririx.Staff;
-using Welririx.Person;
 using Welririx.UI.Web.Controls;
-using Welririx.UI.Web.Controls.WindowClasses;
-using Welririx.Core.Queries;
-using Welririx.Core.Queries.QueryOperators;
-using Welririx.Core.Configuration;
 
 namespace Welririx.AssetManagement.Railway
 {

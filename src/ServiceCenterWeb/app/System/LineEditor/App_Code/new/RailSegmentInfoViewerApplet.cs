@@ -5,7 +5,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 
 using Welririx.Core;
-using Welririx.UI.Web.Events;
 using Welririx.Core.Business;
 using Welririx.UI.Web.Controls;
 

@@ -1,0 +1,10 @@
+namespace Welririx.AssetManagement.Railway
+{
+	public interface IRailCrossing : IAsset
+	{
+	}
+
+	public class RailCrossing : Asset, IRailCrossing
+	{
+	}
+}
