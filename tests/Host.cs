@@ -2,6 +2,7 @@ using System.Linq;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.UI.Web;
+using Welririx.UI.Web.Controls;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -40,6 +41,27 @@ namespace Welririx.AssetManagement.Railway.Tests
 		protected static Result Rule(Applet a, string rule, string source = null, params object[] args)
 		{
 			return a.RunRule(rule, source, args);
+		}
+
+		/// <summary>Posts a grid's added row (bind, value, ...) and runs the grid's add rule.</summary>
+		protected static Result AddRow(Applet a, string grid, string rule, params string[] bindAndValue)
+		{
+			var state = new GridState(null);
+			var row = new GridState.GridRow();
+			for (int i = 0; i < bindAndValue.Length; i += 2)
+				row.Cells.Add(new GridState.GridCell { Column = new GridColumn { Bind = bindAndValue[i] }, Value = bindAndValue[i + 1] });
+			state.AddedRows.Add(row);
+			a.VContext.ControlValues[grid] = state;
+			return Rule(a, rule, grid);
+		}
+
+		/// <summary>Posts a grid's chosen row and runs the rule.</summary>
+		protected static Result SelectRow(Applet a, string grid, string rule, IComponent row)
+		{
+			var state = new GridState(null);
+			state.SelectedRows.Add(new GridState.GridRow { Component = row });
+			a.VContext.ControlValues[grid] = state;
+			return Rule(a, rule, grid);
 		}
 
 		protected static T Load<T>(string id) where T : Asset, new()

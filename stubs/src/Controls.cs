@@ -41,10 +41,16 @@ namespace Welririx.UI.Web.Controls
 			return Descendants(root).FirstOrDefault(c => string.Equals(c.ID, id, StringComparison.OrdinalIgnoreCase));
 		}
 
+		/// <summary>The applet of this request, found before the page's own Init has run.</summary>
+		internal Applet RequestApplet()
+		{
+			return AppletSession.Current.Find(Request.QueryString["aid"]);
+		}
+
 		/// <summary>The user control the applet of this request shows, if it names one.</summary>
 		internal string UserControlPath()
 		{
-			Applet a = AppletSession.Current.Find(Request.QueryString["aid"]);
+			Applet a = RequestApplet();
 			return a == null ? null : a.UserControlPath;
 		}
 
@@ -493,12 +499,32 @@ namespace Welririx.UI.Web.Controls
 		public string AddRule { get; set; }
 		/// <summary>Shows an empty row whose values are added to the bound collection.</summary>
 		public bool AllowAdd { get; set; }
+		/// <summary>Takes its columns from the applet's ListColumns, else from the fields of its first row.</summary>
+		public bool AutoColumns { get; set; }
+
+		protected override void OnInit(EventArgs e)
+		{
+			base.OnInit(e);
+			var page = Page as Page;
+			Applet applet = page == null ? null : page.RequestApplet();
+			if (!AutoColumns || applet == null) return;
+			var names = Applet.GetMember(applet, "ListColumns") as string[];
+			if (names == null)
+			{
+				var first = Rows(applet).OfType<Component>().FirstOrDefault();
+				names = first == null ? new string[0] : first.Fields().Keys.ToArray();
+			}
+			foreach (string n in names)
+				Controls.Add(new GridColumn { ID = "col" + n.Replace(".", ""), Bind = n, Caption = n, Editable = true });
+		}
 
 		public IEnumerable<GridColumn> Columns { get { return Controls.OfType<GridColumn>(); } }
 
-		public IList Rows()
+		public IList Rows() { return Rows(Applet); }
+
+		IList Rows(Applet applet)
 		{
-			var items = (Applet == null || string.IsNullOrEmpty(Bind) ? null : Applet.GetComponentProperty(Bind)) as IEnumerable;
+			var items = (applet == null || string.IsNullOrEmpty(Bind) ? null : applet.GetComponentProperty(Bind)) as IEnumerable;
 			return items == null ? new ArrayList() : new ArrayList(items.Cast<object>().ToList());
 		}
 

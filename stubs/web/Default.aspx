@@ -9,4 +9,16 @@
 <li><a href="Launch.aspx?moniker=<%= m %>RailBridgeApplet">Create a rail bridge</a></li>
 <li><a href="Launch.aspx?moniker=<%= m %>LookupRailBridge">Look up rail bridges</a></li>
 </ul>
+<h2>Service inspections</h2>
+<table>
+<tr><th></th><th>Setup</th></tr>
+<tr><td>Rail bridges</td><td><a href="Launch.aspx?moniker=<%= m %>RBRInspectionTypeApplet">Inspection types</a></td></tr>
+<tr><td>Rail crossings</td><td><a href="Launch.aspx?moniker=<%= m %>XINGInspectionTypeApplet">Inspection types</a></td></tr>
+<tr><td>Rail segments</td><td><a href="Launch.aspx?moniker=<%= m %>RSEGInspectionTypeApplet">Inspection types</a></td></tr>
+<tr><td>Rail stations</td><td><a href="Launch.aspx?moniker=<%= m %>RSTNInspectionTypeApplet">Inspection types</a></td></tr>
+<tr><td>Rail signs</td><td><a href="Launch.aspx?moniker=<%= m %>RSGNInspectionTypeApplet">Inspection types</a></td></tr>
+<tr><td>Rail signals</td><td><a href="Launch.aspx?moniker=<%= m %>RSGLInspectionTypeApplet">Inspection types</a></td></tr>
+<tr><td>Rail appurtenances</td><td><a href="Launch.aspx?moniker=<%= m %>RAPPInspectionTypeApplet">Inspection types</a></td></tr>
+<tr><td>Rail yards</td><td><a href="Launch.aspx?moniker=<%= m %>RYRDInspectionTypeApplet">Inspection types</a></td></tr>
+</table>
 </body></html>
