@@ -566,7 +566,7 @@ namespace Welririx.AssetManagement
 		public Result InitView(object inspectionType)
 		{
 			m_ParentKey = inspectionType;
-			Result retval = InitView(true, (string)null);
+			Result retval = base.InitView(true, (string)null);
 			return retval + PerformSearch();
 		}
 	}
@@ -581,7 +581,7 @@ namespace Welririx.AssetManagement
 		{
 			m_ParentKey = inspectionType;
 			m_ObsCode = obsCode;
-			Result retval = InitView(true, (string)null);
+			Result retval = base.InitView(true, (string)null);
 			return retval + PerformSearch();
 		}
 	}
@@ -601,7 +601,7 @@ namespace Welririx.AssetManagement
 		{
 			m_AssetKey = assetKey;
 			m_InspType = inspectionType;
-			Result retval = InitView(true, (string)null);
+			Result retval = base.InitView(true, (string)null);
 			return retval + PerformSearch();
 		}
 
@@ -692,38 +692,39 @@ namespace Welririx.AssetManagement
 		protected override Result InitialLoad()
 		{
 			Result retval = LoadUOMDropDownBox("ddbLengthUOM", "LENGTH");
-			retval += LoadUOMDropDownBox("ddbWidthUOM", "LENGTH");
-			return retval + LoadInspectionTypes();
+			return retval + LoadUOMDropDownBox("ddbWidthUOM", "LENGTH");
 		}
 
 		/// <summary>The asset the ID in ACAsset names, of this applet's asset type; null if there is none.</summary>
 		protected IAsset ChosenAsset()
 		{
 			string id = Convert.ToString(Inspection["AssetID"]);
-			var asset = new Asset();
-			var found = asset.Find(r => Store.Same(Store.Get(r, "ID"), id) && Store.Get(r, "Moniker") != null
-				&& ((string)Store.Get(r, "Moniker")).EndsWith("." + m_ASSETTYPE, StringComparison.OrdinalIgnoreCase)).FirstOrDefault();
+			var found = new Asset().Find(r => Store.Same(Store.Get(r, "ID"), id)
+				&& Convert.ToString(Store.Get(r, "Moniker")).EndsWith("." + m_ASSETTYPE, StringComparison.OrdinalIgnoreCase)).FirstOrDefault();
 			return found as IAsset;
 		}
 
-		/// <summary>Fills the type drop-down with the inspection types of the asset's type.</summary>
-		public Result LoadInspectionTypes()
+		/// <summary>The inspection types of the chosen asset's type.</summary>
+		public List<Component> Types
 		{
-			IAsset asset = ChosenAsset();
-			if (asset == null) return Result.Success;
-			Inspection.AssetKey = asset.AssetKey;
-			Inspection.AssetType = asset.AssetType.AssetType;
-			var types = ((Component)NewComponent(m_MON_SERVINSPTYPE)).Find(r => Store.Same(Store.Get(r, "AssetType"), asset.AssetType.AssetType));
-			return LoadDropDownBox("inspType", types.Select(t => new KeyValuePair<string, string>(Convert.ToString(t.KeyValue), t["Code"] + " " + t["Description"])));
+			get
+			{
+				IAsset asset = ChosenAsset();
+				return asset == null ? new List<Component>()
+					: ((Component)NewComponent(m_MON_SERVINSPTYPE)).Find(r => Store.Same(Store.Get(r, "AssetType"), asset.AssetType.AssetType));
+			}
 		}
 
-		/// <summary>Takes the chosen type: its instructions and its indexes as index-history rows.</summary>
+		/// <summary>Takes the type whose code is entered: its description and its indexes as index-history rows.</summary>
 		public Result SelectInspectionType()
 		{
-			Result retval = LoadInspectionTypes();
-			var type = (Component)CompList.GetByID("ServiceInspType");
-			type.KeyValue = Inspection["InspectionType"];
-			if (Store.IsEmpty(type.KeyValue) || type.LoadByKey().IsNoDataFound) return retval;
+			if (ChosenAsset() == null) return NoAsset();
+			Component type = Types.FirstOrDefault(t => Store.Same(t["Code"], Inspection["InspectionTypeCode"]));
+			if (type == null) return NoType();
+			Inspection["InspectionType"] = type.KeyValue;
+			var chosen = (Component)CompList.GetByID("ServiceInspType");
+			chosen.KeyValue = type.KeyValue;
+			Result retval = chosen.LoadByKey();
 			IndexHistories.Clear();
 			foreach (Component index in ((Component)NewComponent(m_MON_SERVINSPTYPEINDX)).Find(r => Store.Same(Store.Get(r, "InspectionType"), type.KeyValue)))
 			{
@@ -744,7 +745,7 @@ namespace Welririx.AssetManagement
 
 		Result NoType()
 		{
-			SetValidationMessage("inspType", GetLocalString("Required"));
+			SetValidationMessage("inspTypeEditBox", GetLocalString("UnknownInspType"));
 			return Result.Success;
 		}
 
@@ -973,6 +974,14 @@ namespace Welririx.AssetManagement
 			retval = AddMissingIndexes();
 			SetViewTabTitle(m_PAGE_UPDATESERVINSPNAME + " " + inspectionNumber);
 			return retval + OpenWindow("~/AssetManagementApplet/UpdateServiceInsp.aspx", Width, Height);
+		}
+
+		/// <summary>Shows the first tab of the inspection's tabs.</summary>
+		protected override Result InitialLoad()
+		{
+			var pane = Welririx.UI.Web.Controls.Page.Descendants(Page).OfType<TabPane>().FirstOrDefault();
+			TabPage first = pane == null ? null : pane.Tabs.FirstOrDefault();
+			return first == null ? Result.Success : RunRule(first.Method, pane.ID, first.ID);
 		}
 
 		/// <summary>Gives the inspection an index-history row for each index its type has gained since.</summary>

@@ -140,6 +140,13 @@ namespace Welririx.AssetManagement
 		public ComponentCollection Observations { get { return Rows("ServiceInspectionObservation", "InspectionNumber"); } }
 		public ComponentCollection SampleUnits { get { return Rows("InspectionSampleUnit", "InspectionNumber"); } }
 		public ComponentCollection ResourceUsages { get { return Collection("ResourceUsage", typeof(ResourceUsage).FullName, "InspectionNumber"); } }
+		public ComponentCollection SafetyMessages { get { return Collection("SafetyMessages", typeof(SafetyMessage).FullName, "InspectionNumber"); } }
+		public ComponentCollection AssetSchedules { get { return Collection("AssetSchedules", typeof(AssetSchedule).FullName, "InspectionNumber"); } }
+		public ComponentCollection EmployeeSchedules { get { return Collection("EmployeeSchedules", typeof(EmployeeSchedule).FullName, "InspectionNumber"); } }
+		public ComponentCollection PersonalEquipmentSchedules { get { return Collection("PersonalEquipmentSchedules", typeof(PersonalEquipmentSchedule).FullName, "InspectionNumber"); } }
+		public ComponentCollection EquipmentSchedules { get { return Collection("EquipmentSchedules", typeof(EquipmentSchedule).FullName, "InspectionNumber"); } }
+		public ComponentCollection VehicleSchedules { get { return Collection("VehicleSchedules", typeof(VehicleSchedule).FullName, "InspectionNumber"); } }
+		public ComponentCollection FleetEquipmentSchedules { get { return Collection("FleetEquipmentSchedules", typeof(FleetEquipmentSchedule).FullName, "InspectionNumber"); } }
 
 		/// <summary>An inspection goes with its index histories, observations and sample units.</summary>
 		public override Result Delete()
@@ -154,6 +161,19 @@ namespace Welririx.AssetManagement
 	{
 		protected override string KeyName { get { return "ResourceUsageKey"; } }
 	}
+
+	/// <summary>A resource booked for an inspection; one table a kind of resource.</summary>
+	public abstract class ResourceSchedule : Component
+	{
+		protected override string KeyName { get { return "ScheduleKey"; } }
+	}
+
+	public class AssetSchedule : ResourceSchedule { }
+	public class EmployeeSchedule : ResourceSchedule { }
+	public class PersonalEquipmentSchedule : ResourceSchedule { }
+	public class EquipmentSchedule : ResourceSchedule { }
+	public class VehicleSchedule : ResourceSchedule { }
+	public class FleetEquipmentSchedule : ResourceSchedule { }
 
 	public class ServiceInspectionObservation : InspectionComponent
 	{

@@ -11,14 +11,14 @@
 </ul>
 <h2>Service inspections</h2>
 <table>
-<tr><th></th><th>Setup</th></tr>
-<tr><td>Rail bridges</td><td><a href="Launch.aspx?moniker=<%= m %>RBRInspectionTypeApplet">Inspection types</a></td></tr>
-<tr><td>Rail crossings</td><td><a href="Launch.aspx?moniker=<%= m %>XINGInspectionTypeApplet">Inspection types</a></td></tr>
-<tr><td>Rail segments</td><td><a href="Launch.aspx?moniker=<%= m %>RSEGInspectionTypeApplet">Inspection types</a></td></tr>
-<tr><td>Rail stations</td><td><a href="Launch.aspx?moniker=<%= m %>RSTNInspectionTypeApplet">Inspection types</a></td></tr>
-<tr><td>Rail signs</td><td><a href="Launch.aspx?moniker=<%= m %>RSGNInspectionTypeApplet">Inspection types</a></td></tr>
-<tr><td>Rail signals</td><td><a href="Launch.aspx?moniker=<%= m %>RSGLInspectionTypeApplet">Inspection types</a></td></tr>
-<tr><td>Rail appurtenances</td><td><a href="Launch.aspx?moniker=<%= m %>RAPPInspectionTypeApplet">Inspection types</a></td></tr>
-<tr><td>Rail yards</td><td><a href="Launch.aspx?moniker=<%= m %>RYRDInspectionTypeApplet">Inspection types</a></td></tr>
+<tr><th></th><th>Setup</th><th>Create</th><th>Look up</th></tr>
+<tr><td>Rail bridges</td><td><a href="Launch.aspx?moniker=<%= m %>RBRInspectionTypeApplet">Inspection types</a></td><td><a href="Launch.aspx?moniker=<%= m %>RBRCreateServiceInspApplet">Create a service inspection</a></td><td><a href="Launch.aspx?moniker=<%= m %>RBRLookupServiceInspApplet">Look up service inspections</a></td></tr>
+<tr><td>Rail crossings</td><td><a href="Launch.aspx?moniker=<%= m %>XINGInspectionTypeApplet">Inspection types</a></td><td><a href="Launch.aspx?moniker=<%= m %>XINGCreateServiceInspApplet">Create a service inspection</a></td><td><a href="Launch.aspx?moniker=<%= m %>XINGLookupServiceInspApplet">Look up service inspections</a></td></tr>
+<tr><td>Rail segments</td><td><a href="Launch.aspx?moniker=<%= m %>RSEGInspectionTypeApplet">Inspection types</a></td><td><a href="Launch.aspx?moniker=<%= m %>RSEGCreateServiceInspApplet">Create a service inspection</a></td><td><a href="Launch.aspx?moniker=<%= m %>RSEGLookupServiceInspApplet">Look up service inspections</a></td></tr>
+<tr><td>Rail stations</td><td><a href="Launch.aspx?moniker=<%= m %>RSTNInspectionTypeApplet">Inspection types</a></td><td><a href="Launch.aspx?moniker=<%= m %>RSTNCreateServiceInspApplet">Create a service inspection</a></td><td><a href="Launch.aspx?moniker=<%= m %>RSTNLookupServiceInspApplet">Look up service inspections</a></td></tr>
+<tr><td>Rail signs</td><td><a href="Launch.aspx?moniker=<%= m %>RSGNInspectionTypeApplet">Inspection types</a></td><td><a href="Launch.aspx?moniker=<%= m %>RSGNCreateServiceInspApplet">Create a service inspection</a></td><td><a href="Launch.aspx?moniker=<%= m %>RSGNLookupServiceInspApplet">Look up service inspections</a></td></tr>
+<tr><td>Rail signals</td><td><a href="Launch.aspx?moniker=<%= m %>RSGLInspectionTypeApplet">Inspection types</a></td><td><a href="Launch.aspx?moniker=<%= m %>RSGLCreateServiceInspApplet">Create a service inspection</a></td><td><a href="Launch.aspx?moniker=<%= m %>RSGLLookupServiceInspApplet">Look up service inspections</a></td></tr>
+<tr><td>Rail appurtenances</td><td><a href="Launch.aspx?moniker=<%= m %>RAPPInspectionTypeApplet">Inspection types</a></td><td><a href="Launch.aspx?moniker=<%= m %>RAPPCreateServiceInspApplet">Create a service inspection</a></td><td><a href="Launch.aspx?moniker=<%= m %>RAPPLookupServiceInspApplet">Look up service inspections</a></td></tr>
+<tr><td>Rail yards</td><td><a href="Launch.aspx?moniker=<%= m %>RYRDInspectionTypeApplet">Inspection types</a></td><td><a href="Launch.aspx?moniker=<%= m %>RYRDCreateServiceInspApplet">Create a service inspection</a></td><td><a href="Launch.aspx?moniker=<%= m %>RYRDLookupServiceInspApplet">Look up service inspections</a></td></tr>
 </table>
 </body></html>
