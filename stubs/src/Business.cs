@@ -48,22 +48,10 @@ namespace Welririx.Core.Business
 
 		protected string GetString(string field) { return Convert.ToString(this[field], CultureInfo.InvariantCulture) ?? ""; }
 		protected int GetInt(string field) { return Converter.CastToInt(this[field]); }
-		protected bool GetBool(string field)
-		{
-			object v = this[field];
-			return v is bool ? (bool)v : (v != null && (Convert.ToString(v) == "1" || string.Equals(Convert.ToString(v), "true", StringComparison.OrdinalIgnoreCase)));
-		}
 		protected double GetDouble(string field)
 		{
 			double d;
 			return double.TryParse(GetString(field), NumberStyles.Any, CultureInfo.InvariantCulture, out d) ? d : 0;
-		}
-		protected DateTime GetDate(string field)
-		{
-			object v = this[field];
-			if (v is DateTime) return (DateTime)v;
-			DateTime d;
-			return DateTime.TryParse(GetString(field), CultureInfo.InvariantCulture, DateTimeStyles.None, out d) ? d : DateTime.MinValue;
 		}
 		protected void Set(string field, object value) { this[field] = value; }
 
