@@ -368,7 +368,7 @@ namespace Welririx.AssetManagement
 
 		protected override string ListId { get { return m_CL_SERVINSPTYPEOBS; } }
 		protected override string ParentField { get { return "InspectionType"; } }
-		public override string[] ListColumns { get { return new[] { "ObservationCode", "Description" }; } }
+		public override string[] ListColumns { get { return new[] { "ObservationCode", "Description", "DetailKey" }; } }
 
 		public override Result AddRow()
 		{
@@ -393,7 +393,19 @@ namespace Welririx.AssetManagement
 			var current = (Component)CompList.GetByID(m_CL_OBSERVATION);
 			current.KeyValue = row.KeyValue;
 			current.LoadByKey();
-			return CallChildApplet(m_APP_SERVDETAILPOP, null, row.KeyValue);
+			return CallChildApplet(m_APP_SERVDETAILPOP, DetailChosen, row.KeyValue);
+		}
+
+		/// <summary>Gives the observation the detail page chosen for it.</summary>
+		Result DetailChosen(params object[] info)
+		{
+			var detail = info != null && info.Length > 0 ? info[0] as Component : null;
+			if (detail == null) return Result.Success;
+			var current = (Component)CompList.GetByID(m_CL_OBSERVATION);
+			current["DetailKey"] = detail.KeyValue;
+			Result retval = current.Update();
+			List.Load();
+			return retval;
 		}
 	}
 
