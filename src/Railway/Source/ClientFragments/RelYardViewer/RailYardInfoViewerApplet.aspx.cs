@@ -100,7 +100,7 @@ namespace Welririx.AssetManagement.Railway
 		protected override Result InitialLoad(string id)
 		{
 			Result result = Result.Success;
-			result += LoadUOMDropDownBox("ddbAreaSizeUOM","AREA");
+			result += LoadUOMDropDownBox("ddbAreaSizeUnitOfMeasure","AREA");
 			result += base.InitialLoad (id);
 
 			return result;
