@@ -9,4 +9,9 @@
 <li><a href="Launch.aspx?moniker=<%= m %>RailBridgeApplet">Create a rail bridge</a></li>
 <li><a href="Launch.aspx?moniker=<%= m %>LookupRailBridge">Look up rail bridges</a></li>
 </ul>
+<h2>Rail Station</h2>
+<ul>
+<li><a href="Launch.aspx?moniker=<%= m %>RailStationApplet">Create a rail station</a></li>
+<li><a href="Launch.aspx?moniker=<%= m %>LookupRailStation">Look up rail stations</a></li>
+</ul>
 </body></html>
