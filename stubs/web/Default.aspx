@@ -14,4 +14,9 @@
 <li><a href="Launch.aspx?moniker=<%= m %>RailStationApplet">Create a rail station</a></li>
 <li><a href="Launch.aspx?moniker=<%= m %>LookupRailStation">Look up rail stations</a></li>
 </ul>
+<h2>Rail Yard</h2>
+<ul>
+<li><a href="Launch.aspx?moniker=<%= m %>RailYardApplet">Create a rail yard</a></li>
+<li><a href="Launch.aspx?moniker=<%= m %>LookupRailYard">Look up rail yards</a></li>
+</ul>
 </body></html>
