@@ -9,6 +9,16 @@
 <li><a href="Launch.aspx?moniker=<%= m %>RailBridgeApplet">Create a rail bridge</a></li>
 <li><a href="Launch.aspx?moniker=<%= m %>LookupRailBridge">Look up rail bridges</a></li>
 </ul>
+<h2>Rail Station</h2>
+<ul>
+<li><a href="Launch.aspx?moniker=<%= m %>RailStationApplet">Create a rail station</a></li>
+<li><a href="Launch.aspx?moniker=<%= m %>LookupRailStation">Look up rail stations</a></li>
+</ul>
+<h2>Rail Yard</h2>
+<ul>
+<li><a href="Launch.aspx?moniker=<%= m %>RailYardApplet">Create a rail yard</a></li>
+<li><a href="Launch.aspx?moniker=<%= m %>LookupRailYard">Look up rail yards</a></li>
+</ul>
 <h2>Service inspections</h2>
 <table>
 <tr><th></th><th>Setup</th><th>Create</th><th>Look up</th></tr>
