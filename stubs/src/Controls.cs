@@ -378,7 +378,17 @@ namespace Welririx.UI.Web.Controls
 
 	/// <summary>Layout holders that only show what they contain.</summary>
 	public class UCCBindOverride : WControl { }
-	public class SearchGridLayout : WControl { }
+	/// <summary>A search's layout; where its applet names no searched kind, Moniker names it and Bind the component its fields fill.</summary>
+	public class SearchGridLayout : WControl
+	{
+		public string Moniker { get; set; }
+
+		protected override void OnPreRender(EventArgs e)
+		{
+			base.OnPreRender(e);
+			if (Applet != null && !string.IsNullOrEmpty(Moniker) && Applet.CompList.GetByID(Bind) == null) Applet.CompList.Add(Moniker, Bind);
+		}
+	}
 	/// <summary>Shows a user control: its Src, or the one its applet names when FromApplet is set.</summary>
 	public class UserControlContainer : WControl
 	{
@@ -491,6 +501,8 @@ namespace Welririx.UI.Web.Controls
 		public string SelectRule { get; set; }
 		public string DeleteRule { get; set; }
 		public string AddRule { get; set; }
+		/// <summary>Makes the editable cells of the rows shown editable; the rule gets the row changed.</summary>
+		public string UpdateRule { get; set; }
 		/// <summary>Shows an empty row whose values are added to the bound collection.</summary>
 		public bool AllowAdd { get; set; }
 
@@ -531,6 +543,20 @@ namespace Welririx.UI.Web.Controls
 			foreach (GridColumn c in Columns)
 				added.Cells.Add(new GridState.GridCell { Column = c, Value = form[UniqueID + "$add$" + c.ID] ?? "" });
 			if (added.Cells.Any(c => ((string)c.Value).Length > 0)) s.AddedRows.Add(added);
+			IList rows = string.IsNullOrEmpty(UpdateRule) ? new ArrayList() : Rows();
+			for (int i = 0; i < rows.Count; i++)
+			{
+				GridState.GridRow row = StateRow(rows[i]);
+				bool edited = false;
+				foreach (GridState.GridCell c in row.Cells.Where(c => c.Column.Editable))
+				{
+					string v = form[UniqueID + "$" + i + "$" + c.Column.ID];
+					if (v == null || v == Format(c.Value)) continue;
+					c.Value = v;
+					edited = true;
+				}
+				if (edited) s.UpdatedRows.Add(row);
+			}
 			applet.VContext.ControlValues[ID] = s;
 		}
 
@@ -542,7 +568,7 @@ namespace Welririx.UI.Web.Controls
 			int i;
 			string row = arg;
 			arg = "";
-			if (rule == "@select" || rule == "@delete")
+			if (rule == "@select" || rule == "@delete" || rule == "@update")
 			{
 				if (!int.TryParse(row, out i) || i < 0 || i >= rows.Count) return null;
 				if (rule == "@select")
@@ -550,7 +576,15 @@ namespace Welririx.UI.Web.Controls
 					s.SelectedRows.Add(StateRow(rows[i]));
 					return SelectRule;
 				}
+				if (rule == "@update")
+				{
+					s.UpdatedRows.RemoveAll(r => r.Component != rows[i]);
+					if (s.UpdatedRows.Count == 0) s.UpdatedRows.Add(StateRow(rows[i]));
+					return UpdateRule;
+				}
 				s.DeletedKeys.Add(Path(rows[i], KeyBind));
+				var list = applet.GetComponentProperty(Bind) as IList;
+				if (list != null) list.Remove(rows[i]);
 				return DeleteRule;
 			}
 			if (rule == "@add")
@@ -585,8 +619,11 @@ namespace Welririx.UI.Web.Controls
 			for (int i = 0; i < rows.Count; i++)
 			{
 				w.Write("<tr>");
-				foreach (var c in cols) w.Write("<td>" + HttpUtility.HtmlEncode(Format(Path(rows[i], c.Bind))) + "</td>");
+				foreach (var c in cols)
+					w.Write(c.Editable && !string.IsNullOrEmpty(UpdateRule) ? "<td><input type=\"text\" name=\"" + UniqueID + "$" + i + "$" + c.ID + "\" value=\"" + Attr(Format(Path(rows[i], c.Bind))) + "\" /></td>"
+						: "<td>" + HttpUtility.HtmlEncode(Format(Path(rows[i], c.Bind))) + "</td>");
 				w.Write("<td>");
+				if (!string.IsNullOrEmpty(UpdateRule)) w.Write("<button type=\"submit\" name=\"__evt\" value=\"" + ID + "|@update|" + i + "\">Update</button> ");
 				if (!string.IsNullOrEmpty(SelectRule)) w.Write("<button type=\"submit\" name=\"__evt\" value=\"" + ID + "|@select|" + i + "\">Open</button> ");
 				if (!string.IsNullOrEmpty(DeleteRule)) w.Write("<button type=\"submit\" name=\"__evt\" value=\"" + ID + "|@delete|" + i + "\">Delete</button>");
 				w.Write("</td></tr>");

@@ -9,4 +9,8 @@
 <li><a href="Launch.aspx?moniker=<%= m %>RailBridgeApplet">Create a rail bridge</a></li>
 <li><a href="Launch.aspx?moniker=<%= m %>LookupRailBridge">Look up rail bridges</a></li>
 </ul>
+<h2>Rail Segment</h2>
+<ul>
+<li><a href="Launch.aspx?moniker=<%= m %>RailDefnPopupApplet">Define rails</a></li>
+</ul>
 </body></html>
