@@ -38,6 +38,27 @@ namespace Welririx.AssetManagement.Railway.Tests
 			Assert.True(GridRule(popup, "OnRailAdd", grid).IsSuccess);
 		}
 
+		static RailSegment Segment(string id, string id2, string line)
+		{
+			var segment = new RailSegment { ID = id, ID2 = id2, ParallelLineNumber = line };
+			return segment.LoadByID().IsNoDataFound ? null : segment;
+		}
+
+		RailSegmentApplet StartCreate(string rail, string segment, string line, string description)
+		{
+			var applet = Start<RailSegmentApplet>();
+			applet.RunInitialLoad();
+			Post(applet, "RailSegment.ID", rail, "RailSegment.ID2", segment, "RailSegment.ParallelLineNumber", line, "RailSegment.Description", description);
+			Rule(applet, "OnNextFromCreateAsset");
+			return applet;
+		}
+
+		RailSegment Create(string rail, string segment, string description)
+		{
+			Rule(StartCreate(rail, segment, "1", description), "FinishRule");
+			return Segment(rail, segment, "1");
+		}
+
 		void DefineRails(params string[] ids)
 		{
 			var popup = Popup();
@@ -86,6 +107,89 @@ namespace Welririx.AssetManagement.Railway.Tests
 			GridRule(popup, "SelectRow", pick);
 			Assert.Same(create, Next());
 			Assert.Equal("R2", ((IRailSegment)create.CompList.GetByID("RailSegment")).ID);
+		}
+
+		[Fact]
+		public void CreateStoresTheSegmentAndOffersItsViewer()
+		{
+			DefineRails("R1");
+			var applet = StartCreate("R1", "S1", "1", "First segment");
+			Assert.Equal(9, applet.DropDownItems.Count);
+			Assert.Equal("~/Railway/Segment/RailSegmentAdd.aspx", applet.CurrentPageUrl);
+			Post(applet, "RailSegment.Length", "120", "RailSegment.LengthUOM", "M");
+			Rule(applet, "FinishRule");
+
+			var status = (AssetManagementStatusApplet)Next();
+			Assert.Equal("R1  - S1 # 1", status.UnitID);
+			Rule(status, "OpenInfoViewer");
+			var viewer = (RailSegmentInfoViewerApplet)Next();
+			Assert.Equal("120", viewer.CompList.GetByID("RailSegment")["Length"]);
+			Assert.Equal("Rail R1", ((IRail)viewer.CompList.GetByID("Rail")).Description);
+		}
+
+		[Fact]
+		public void LookupFindsSegmentsAndOpensTheViewer()
+		{
+			DefineRails("R1");
+			Create("R1", "S1", "First");
+			Create("R1", "S2", "Second");
+			var lookup = Start<LookupRailSegment>();
+			Post(lookup, "RailSegment.ID", "R1", "RailSegment.ID2", "S2");
+			Rule(lookup, "PerformSearch");
+			var found = (IRailSegment)lookup.SearchResults.Single();
+			Assert.Equal("Second", found.Description);
+
+			var grid = new GridState("SearchResults");
+			grid.SelectedRows.Add(new GridState.GridRow { Component = found });
+			lookup.VContext.ControlValues["gdSearch"] = grid;
+			Rule(lookup, "OpenSelected", "gdSearch");
+			Assert.Equal("~/Railway/Segment/RailSegmentInfoViewer.aspx", Next().CurrentPageUrl);
+		}
+
+		[Fact]
+		public void UpdateStoresOneOfTwoSegmentsOnARail()
+		{
+			DefineRails("R1");
+			Create("R1", "S1", "First");
+			var second = Create("R1", "S2", "Second");
+			var viewer = Start<RailSegmentInfoViewerApplet>(second.AssetKey);
+			Post(viewer, "RailSegment.Description", "Renamed", "RailSegment.Length", "85");
+			Rule(viewer, "DefaultUpdateRule");
+			Assert.Equal("Renamed", Segment("R1", "S2", "1").Description);
+			Assert.Equal("85", Segment("R1", "S2", "1")["Length"]);
+		}
+
+		[Fact]
+		public void NextAndPreviousStepBetweenSegments()
+		{
+			DefineRails("R1", "R2");
+			var first = Create("R1", "S1", "First");
+			Create("R2", "S2", "Second");
+			var viewer = Start<RailSegmentInfoViewerApplet>(first.AssetKey);
+			viewer.VContext.ControlValues["EBAssetDescription"] = "First";
+			Rule(viewer, "NextAsset");
+			Assert.Equal("Second", ((IRailSegment)viewer.CompList.GetByID("RailSegment")).Description);
+			Assert.Equal("Rail R2", ((IRail)viewer.CompList.GetByID("Rail")).Description);
+			Assert.Null(viewer.GetControlValue("EBAssetDescription"));
+			Rule(viewer, "PreviousAsset");
+			Assert.Equal("First", ((IRailSegment)viewer.CompList.GetByID("RailSegment")).Description);
+		}
+		#endregion
+
+		#region Rules
+		[Fact]
+		public void UnknownRailIsRefusedOnCreateAndUpdate()
+		{
+			DefineRails("R1");
+			var applet = StartCreate("R9", "S1", "1", "Nowhere");
+			Assert.Equal("No rail with this ID exists.", applet.ValidationMessages["EBRailID"]);
+			Assert.Equal("~/Railway/Segment/CreateRailSegmentAsset.aspx", applet.CurrentPageUrl);
+
+			var viewer = Start<RailSegmentInfoViewerApplet>(Create("R1", "S1", "First").AssetKey);
+			Post(viewer, "RailSegment.ID", "R9");
+			Rule(viewer, "DefaultUpdateRule");
+			Assert.True(viewer.ValidationMessages.ContainsKey("EBRailID"));
+			Assert.NotNull(Segment("R1", "S1", "1"));
 		}
 		#endregion
 	}

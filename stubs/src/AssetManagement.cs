@@ -280,11 +280,14 @@ namespace Welririx.AssetManagement
 			return Result.Success;
 		}
 
+		/// <summary>Whether another stored asset has this asset's ID, as the asset's LoadByID finds one.</summary>
 		protected bool IsDuplicateID(IComponent component)
 		{
-			var asset = (IAsset)component;
-			return ((Component)NewComponent(asset.GetType().FullName)).Find(r =>
-				Store.Same(Store.Get(r, "ID"), asset.ID) && !Store.Same(Store.Get(r, "AssetKey"), asset.AssetKey)).Count > 0;
+			var asset = (Component)component;
+			var other = (Component)NewComponent(asset.GetType().FullName);
+			foreach (var f in asset.Fields()) other[f.Key] = f.Value;
+			other.KeyValue = null;
+			return !other.LoadByID().IsNoDataFound && !Store.Same(other.KeyValue, asset.KeyValue);
 		}
 
 		public virtual Result DefaultUpdateRule()
@@ -332,6 +335,7 @@ namespace Welririx.AssetManagement
 			int next = keys.FirstOrDefault(k => k * direction > current * direction);
 			if (next == 0) return Result.NoDataFound;
 			asset.KeyValue = next;
+			VContext.ControlValues.Clear();
 			Result retval = asset.LoadByKey();
 			if (retval.IsSuccess) retval += InitialLoad(m_AssetId);
 			return retval;

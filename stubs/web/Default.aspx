@@ -12,5 +12,7 @@
 <h2>Rail Segment</h2>
 <ul>
 <li><a href="Launch.aspx?moniker=<%= m %>RailDefnPopupApplet">Define rails</a></li>
+<li><a href="Launch.aspx?moniker=<%= m %>RailSegmentApplet">Create a rail segment</a></li>
+<li><a href="Launch.aspx?moniker=<%= m %>LookupRailSegment">Look up rail segments</a></li>
 </ul>
 </body></html>
