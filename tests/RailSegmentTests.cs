@@ -191,6 +191,26 @@ namespace Welririx.AssetManagement.Railway.Tests
 			Assert.True(viewer.ValidationMessages.ContainsKey("EBRailID"));
 			Assert.NotNull(Segment("R1", "S1", "1"));
 		}
+
+		[Fact]
+		public void DuplicateSegmentIsRefusedOnTheSegmentField()
+		{
+			DefineRails("R1");
+			Create("R1", "S1", "First");
+			var applet = StartCreate("R1", "S1", "1", "Again");
+			Assert.Equal("An asset with this ID already exists.", applet.ValidationMessages["EBSegmentID"]);
+			Assert.Equal("~/Railway/Segment/CreateRailSegmentAsset.aspx", applet.CurrentPageUrl);
+			Rule(applet, "FinishRule");
+			Assert.Single(applet.Messages);
+			Assert.Single(new RailSegment().Find(r => true));
+
+			Rule(StartCreate("R1", "S1", "2", "Parallel"), "FinishRule");
+			var viewer = Start<RailSegmentInfoViewerApplet>(Segment("R1", "S1", "2").AssetKey);
+			Post(viewer, "RailSegment.ParallelLineNumber", "1");
+			Rule(viewer, "DefaultUpdateRule");
+			Assert.Equal("An asset with this ID already exists.", viewer.Messages.Single());
+			Assert.NotNull(Segment("R1", "S1", "2"));
+		}
 		#endregion
 	}
 }

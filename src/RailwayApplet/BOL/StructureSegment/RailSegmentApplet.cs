@@ -160,7 +160,7 @@ namespace Welririx.AssetManagement.Railway
 						string idErr = "";
 
 						res += LoadLocalString(ref idErr, "IDExists");
-						SetValidationMessage("EBUnitID", idErr);
+						SetValidationMessage("EBSegmentID", idErr);
 					}
 					else
 					{
