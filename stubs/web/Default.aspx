@@ -19,6 +19,12 @@
 <li><a href="Launch.aspx?moniker=<%= m %>RailYardApplet">Create a rail yard</a></li>
 <li><a href="Launch.aspx?moniker=<%= m %>LookupRailYard">Look up rail yards</a></li>
 </ul>
+<h2>Rail Segment</h2>
+<ul>
+<li><a href="Launch.aspx?moniker=<%= m %>RailDefnPopupApplet">Define rails</a></li>
+<li><a href="Launch.aspx?moniker=<%= m %>RailSegmentApplet">Create a rail segment</a></li>
+<li><a href="Launch.aspx?moniker=<%= m %>LookupRailSegment">Look up rail segments</a></li>
+</ul>
 <h2>Service inspections</h2>
 <table>
 <tr><th></th><th>Setup</th><th>Create</th><th>Look up</th></tr>
