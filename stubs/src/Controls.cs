@@ -509,6 +509,8 @@ namespace Welririx.UI.Web.Controls
 		public string AddRule { get; set; }
 		/// <summary>Makes the editable cells of the rows shown editable; the rule gets the row changed.</summary>
 		public string UpdateRule { get; set; }
+		/// <summary>Makes the editable cells of the rows shown editable, their values written back to the rows.</summary>
+		public bool AllowEdit { get; set; }
 		/// <summary>Shows an empty row whose values are added to the bound collection.</summary>
 		public bool AllowAdd { get; set; }
 		/// <summary>Takes its columns from the applet's ListColumns, else from the fields of its first row.</summary>
@@ -547,6 +549,14 @@ namespace Welririx.UI.Web.Controls
 			return row;
 		}
 
+		static void SetPath(object row, string path, object value)
+		{
+			string[] p = path.Split('.');
+			object owner = row;
+			for (int k = 0; k < p.Length - 1 && owner != null; k++) owner = Applet.GetMember(owner, p[k]);
+			if (owner != null) Applet.SetMember(owner, p[p.Length - 1], value);
+		}
+
 		GridState NewState(Applet applet)
 		{
 			var s = new GridState(Bind);
@@ -569,7 +579,7 @@ namespace Welririx.UI.Web.Controls
 			foreach (GridColumn c in Columns)
 				added.Cells.Add(new GridState.GridCell { Column = c, Value = form[UniqueID + "$add$" + c.ID] ?? "" });
 			if (added.Cells.Any(c => ((string)c.Value).Length > 0)) s.AddedRows.Add(added);
-			IList rows = string.IsNullOrEmpty(UpdateRule) ? new ArrayList() : Rows();
+			IList rows = string.IsNullOrEmpty(UpdateRule) && !AllowEdit ? new ArrayList() : Rows();
 			for (int i = 0; i < rows.Count; i++)
 			{
 				GridState.GridRow row = StateRow(rows[i]);
@@ -580,6 +590,7 @@ namespace Welririx.UI.Web.Controls
 					if (v == null || v == Format(c.Value)) continue;
 					c.Value = v;
 					edited = true;
+					if (AllowEdit) SetPath(rows[i], c.Column.Bind, v);
 				}
 				if (edited) s.UpdatedRows.Add(row);
 			}
@@ -619,13 +630,7 @@ namespace Welririx.UI.Web.Controls
 				var items = applet.GetComponentProperty(Bind) as ComponentCollection;
 				if (items == null || s.AddedRows.Count == 0) return null;
 				Component item = items.NewItem();
-				foreach (GridState.GridCell c in s.AddedRows[0].Cells)
-				{
-					string[] p = c.Column.Bind.Split('.');
-					object owner = item;
-					for (int k = 0; k < p.Length - 1 && owner != null; k++) owner = Applet.GetMember(owner, p[k]);
-					if (owner != null) Applet.SetMember(owner, p[p.Length - 1], c.Value);
-				}
+				foreach (GridState.GridCell c in s.AddedRows[0].Cells) SetPath(item, c.Column.Bind, c.Value);
 				items.Add(item);
 				s.AcceptEdits();
 				return null;
@@ -646,7 +651,7 @@ namespace Welririx.UI.Web.Controls
 			{
 				w.Write("<tr>");
 				foreach (var c in cols)
-					w.Write(c.Editable && !string.IsNullOrEmpty(UpdateRule) ? "<td><input type=\"text\" name=\"" + UniqueID + "$" + i + "$" + c.ID + "\" value=\"" + Attr(Format(Path(rows[i], c.Bind))) + "\" /></td>"
+					w.Write(c.Editable && (AllowEdit || !string.IsNullOrEmpty(UpdateRule)) ? "<td><input type=\"text\" name=\"" + UniqueID + "$" + i + "$" + c.ID + "\" value=\"" + Attr(Format(Path(rows[i], c.Bind))) + "\" /></td>"
 						: "<td>" + HttpUtility.HtmlEncode(Format(Path(rows[i], c.Bind))) + "</td>");
 				w.Write("<td>");
 				if (!string.IsNullOrEmpty(UpdateRule)) w.Write("<button type=\"submit\" name=\"__evt\" value=\"" + ID + "|@update|" + i + "\">Update</button> ");

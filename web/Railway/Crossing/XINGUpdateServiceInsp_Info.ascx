@@ -10,7 +10,7 @@
 <w:EditBox id="completedByEditBox" runat="server" Caption="Completed by" Bind="ServiceInsp.CompletedBy" />
 <w:EditBox id="ebPlanKey" runat="server" Caption="Plan key" Bind="ServiceInsp.PlanKey" />
 </w:GroupBox>
-<w:Grid id="GridIndexes" runat="server" Caption="Indexes" Bind="IndexHistories">
+<w:Grid id="GridIndexes" runat="server" Caption="Indexes" Bind="IndexHistories" AllowEdit="true">
 <w:GridColumn id="colIndexCode" runat="server" Caption="Index" Bind="IndexCode" />
 <w:GridColumn id="colIndexDescription" runat="server" Caption="Description" Bind="Description" />
 <w:GridColumn id="colIndexValue" runat="server" Caption="Value" Bind="Value" Editable="true" />

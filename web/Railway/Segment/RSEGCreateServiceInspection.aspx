@@ -27,9 +27,10 @@
 <w:EditBox id="ebPlanKey" runat="server" Caption="Plan key" Bind="ServiceInsp.PlanKey" />
 <w:EditBox id="ebServiceRequest" runat="server" Caption="Service request" Bind="ServiceInsp.ServiceRequest" />
 </w:GroupBox>
-<w:Grid id="gdIndexHistories" runat="server" Caption="Indexes" Bind="IndexHistories">
+<w:Grid id="gdIndexHistories" runat="server" Caption="Indexes" Bind="IndexHistories" AllowEdit="true">
 <w:GridColumn id="colIndexCode" runat="server" Caption="Index" Bind="IndexCode" />
 <w:GridColumn id="colIndexDescription" runat="server" Caption="Description" Bind="Description" />
+<w:GridColumn id="colIndexValue" runat="server" Caption="Value" Bind="Value" Editable="true" />
 </w:Grid>
 <w:Grid id="gdSampleUnits" runat="server" Caption="Sample units" Bind="SampleUnits" AllowAdd="true">
 <w:GridColumn id="gridSampleKey" runat="server" Caption="Key" Bind="SampleUnitKey" />

@@ -28,9 +28,10 @@
 <w:EditBox id="ebServiceRequest" runat="server" Caption="Service request" Bind="ServiceInsp.ServiceRequest" />
 <w:EditBox id="ebUsageReading" runat="server" Caption="Usage reading" Bind="ServiceInsp.UsageReading" />
 </w:GroupBox>
-<w:Grid id="gdIndexHistories" runat="server" Caption="Indexes" Bind="IndexHistories">
+<w:Grid id="gdIndexHistories" runat="server" Caption="Indexes" Bind="IndexHistories" AllowEdit="true">
 <w:GridColumn id="colIndexCode" runat="server" Caption="Index" Bind="IndexCode" />
 <w:GridColumn id="colIndexDescription" runat="server" Caption="Description" Bind="Description" />
+<w:GridColumn id="colIndexValue" runat="server" Caption="Value" Bind="Value" Editable="true" />
 </w:Grid>
 <w:Grid id="gdSampleUnits" runat="server" Caption="Sample units" Bind="SampleUnits" AllowAdd="true">
 <w:GridColumn id="gridSampleKey" runat="server" Caption="Key" Bind="SampleUnitKey" />
