@@ -697,6 +697,7 @@ namespace Welririx.AssetManagement
 		{
 			var asset = new Asset { AssetKey = assetKey };
 			if (asset.LoadByKey().IsNoDataFound) return Result.NoDataFound;
+			Inspection.AssetKey = assetKey;
 			Inspection["AssetID"] = asset.ID;
 			return InitView();
 		}
@@ -712,8 +713,9 @@ namespace Welririx.AssetManagement
 		{
 			string id = Convert.ToString(Inspection["AssetID"]);
 			var found = new Asset().Find(r => Store.Same(Store.Get(r, "ID"), id)
-				&& Convert.ToString(Store.Get(r, "Moniker")).EndsWith("." + m_ASSETTYPE, StringComparison.OrdinalIgnoreCase)).FirstOrDefault();
-			return found as IAsset;
+				&& Convert.ToString(Store.Get(r, "Moniker")).EndsWith("." + m_ASSETTYPE, StringComparison.OrdinalIgnoreCase));
+			// The asset the inspection was started on, where several share its ID (segments of one rail).
+			return (found.FirstOrDefault(a => Store.Same(a.KeyValue, Inspection.AssetKey)) ?? found.FirstOrDefault()) as IAsset;
 		}
 
 		/// <summary>The inspection types of the chosen asset's type.</summary>
