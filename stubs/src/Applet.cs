@@ -345,7 +345,12 @@ namespace Welririx.UI.Web
 			ViewState["tab:" + tabPaneId + ":" + tabKey] = contentPath;
 			ViewState["tab:" + tabPaneId] = tabKey;
 			var pane = FindControl(tabPaneId) as TabPane;
-			if (pane != null) pane.Restore(this);
+			if (pane == null) return Result.Success;
+			pane.Restore(this);
+			// The tab shows its components' values, not the values another tab posted under the same control ids.
+			foreach (TabPage tab in pane.Tabs.Where(t => t.Key == tabKey))
+				foreach (WControl c in Welririx.UI.Web.Controls.Page.Descendants(tab).OfType<WControl>().Where(c => !string.IsNullOrEmpty(c.Bind)))
+					VContext.ControlValues.Remove(c.ID);
 			return Result.Success;
 		}
 

@@ -371,6 +371,17 @@ namespace Welririx.AssetManagement
 			return InitView(false, false, userControlPath);
 		}
 
+		/// <summary>Adds the from/to conditions of the lookup's search ranges to those of its fields.</summary>
+		protected override Result PerformSearch(DBOperativeCollection wheres, bool substitute)
+		{
+			foreach (var range in VContext.ControlValues.Values.OfType<Welririx.UI.Web.Controls.SearchRangeValue>())
+			{
+				wheres.Add(new IDOperativeByCommonID("AssetManagement", range.Bind, ComparisonOperator.GreaterThanOrEqualTo, range.From));
+				wheres.Add(new IDOperativeByCommonID("AssetManagement", range.Bind, ComparisonOperator.LessThanOrEqualTo, range.To));
+			}
+			return base.PerformSearch(wheres, substitute);
+		}
+
 		/// <summary>Opens the selected result in its asset's info viewer.</summary>
 		public Result OpenSelected()
 		{

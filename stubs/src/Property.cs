@@ -30,7 +30,8 @@ namespace Welririx.Property
 			foreach (string f in s_Fields)
 			{
 				string v = form[UniqueID + "$" + f];
-				if (v != null) applet.SetComponentProperty(Bind + "." + f, v);
+				// Another address control may show the same address: a field is written only when it was changed here.
+				if (v != null && v != form[UniqueID + "$" + f + "$shown"]) applet.SetComponentProperty(Bind + "." + f, v);
 			}
 		}
 
@@ -40,7 +41,7 @@ namespace Welririx.Property
 			foreach (string f in s_Fields)
 			{
 				object v = Applet == null || string.IsNullOrEmpty(Bind) ? null : Applet.GetComponentProperty(Bind + "." + f);
-				w.Write("<div class=\"field\"><label>" + f + "</label> <input type=\"text\" name=\"" + UniqueID + "$" + f + "\" value=\"" + Attr(Format(v)) + "\" /></div>");
+				w.Write("<div class=\"field\"><label>" + f + "</label> <input type=\"text\" name=\"" + UniqueID + "$" + f + "\" value=\"" + Attr(Format(v)) + "\" /><input type=\"hidden\" name=\"" + UniqueID + "$" + f + "$shown\" value=\"" + Attr(Format(v)) + "\" /></div>");
 			}
 			w.Write("</fieldset>");
 		}

@@ -152,6 +152,7 @@ namespace Welririx.UI.Web
 		{
 			var search = CompList.GetByID(m_BIND);
 			if (search != null) search.Clear();
+			VContext.ControlValues.Clear();
 			SearchResults = new List<IComponent>();
 			return Result.Success;
 		}
