@@ -4,6 +4,7 @@ namespace Welririx.AssetManagement.Railway
 	{
 	}
 
+	/// <summary>A rail crossing (asset type 91); its detail fields are kept by name.</summary>
 	public class RailCrossing : Asset, IRailCrossing
 	{
 	}

@@ -9,4 +9,9 @@
 <li><a href="Launch.aspx?moniker=<%= m %>RailBridgeApplet">Create a rail bridge</a></li>
 <li><a href="Launch.aspx?moniker=<%= m %>LookupRailBridge">Look up rail bridges</a></li>
 </ul>
+<h2>Rail Crossing</h2>
+<ul>
+<li><a href="Launch.aspx?moniker=<%= m %>RailCrossingApplet">Create a rail crossing</a></li>
+<li><a href="Launch.aspx?moniker=<%= m %>LookupRailCrossing">Look up rail crossings</a></li>
+</ul>
 </body></html>
