@@ -91,5 +91,16 @@ namespace Welririx.AssetManagement.Railway.Tests
 			Assert.Single(applet.Messages);
 			Assert.Single(new RailCrossing().Find(r => true));
 		}
+
+		[Fact]
+		public void AreaSizeDropDownListsAreaUnitsOnTheAddPageAndInTheViewer()
+		{
+			var applet = Start<RailCrossingApplet>();
+			applet.RunInitialLoad();
+			var viewer = Start<RailCrossingInfoViewerApplet>(Create("XG-1", "First").AssetKey);
+			viewer.RunInitialLoad();
+			foreach (var a in new Welririx.UI.Web.Applet[] { applet, viewer })
+				Assert.Equal(new[] { "M2", "FT2", "HA" }, a.DropDownItems["ddbAreaSizeUnitOfMeasure"].Select(i => i.Key));
+		}
 	}
 }

@@ -79,7 +79,7 @@ namespace Welririx.AssetManagement.Railway
 
             SetViewTabTitle(GetLocalString("CreateAssetTitle"));
 
-            result += LoadUOMDropDownBox("ddbAreaSizeUOM", "AREA");
+            result += LoadUOMDropDownBox("ddbAreaSizeUnitOfMeasure", "AREA");
 
             result = base.InitialLoad(91);
             return result;

@@ -127,7 +127,7 @@ namespace Welririx.AssetManagement.Railway
         {
             Result result = Result.Success;
 
-            result += LoadUOMDropDownBox("ddbAreaSizeUOM", "AREA");
+            result += LoadUOMDropDownBox("ddbAreaSizeUnitOfMeasure", "AREA");
 
             result += base.InitialLoad(id);
             return result;
