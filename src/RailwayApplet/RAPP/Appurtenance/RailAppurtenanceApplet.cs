@@ -116,7 +116,7 @@ namespace Welririx.AssetManagement.Railway
                 if (ValidatePageControls())
                 {
                     result = ValidateChildApplets();
-                    if (result.IsSuccess && result.Severity == ResultSeverity.Warning)
+                    if (result.IsSuccess && result.Severity == ResultSeverity.Success)
                     {
                         IRailAppurtenance railAppurtenance = (IRailAppurtenance)CompList.GetByID(m_ASSET);
                         if (railAppurtenance != null)
