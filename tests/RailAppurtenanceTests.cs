@@ -37,6 +37,46 @@ namespace Welririx.AssetManagement.Railway.Tests
 		}
 
 		[Fact]
+		public void LookupFindsByFieldAndOpensTheViewer()
+		{
+			Create("AP-1", "Signal mast");
+			Create("AP-2", "Fence");
+			var lookup = Start<LookupRailAppurtenance>();
+			Rule(lookup, "PerformSearch");
+			Assert.Equal(2, lookup.SearchResults.Count);
+			Post(lookup, "RailAppurtenance.ID", "ap-2");
+			Rule(lookup, "PerformSearch");
+			var found = (IRailAppurtenance)lookup.SearchResults.Single();
+			Assert.Equal("Fence", found.Description);
+
+			var grid = new GridState("SearchResults");
+			grid.SelectedRows.Add(new GridState.GridRow { Component = found });
+			lookup.VContext.ControlValues["gdSearch"] = grid;
+			Rule(lookup, "OpenSelected", "gdSearch");
+			Assert.Equal("~/Railway/Appurtenance/RailAppurtenanceInfoViewer.aspx", Next().CurrentPageUrl);
+		}
+
+		[Fact]
+		public void UpdateStoresChangesAndRefusesAnotherAppurtenancesID()
+		{
+			Create("AP-1", "First");
+			var second = Create("AP-2", "Second");
+			var viewer = Start<RailAppurtenanceInfoViewerApplet>(second.AssetKey);
+			viewer.RunInitialLoad();
+			Assert.Equal(5, viewer.DropDownItems.Count);
+			foreach (string tab in new[] { "Location", "Structural", "Associated", "Attach", "Comments" })
+				Assert.True(Rule(viewer, "Rule_swp" + tab, "TPViewer", tab).IsSuccess);
+			Post(viewer, "RailAppurtenance.Description", "Renamed", "RailAppurtenance.Material", "Steel");
+			Rule(viewer, "DefaultUpdateRule");
+			Assert.Equal("Steel", Load<RailAppurtenance>("AP-2")["Material"]);
+
+			Post(viewer, "RailAppurtenance.ID", "AP-1");
+			Rule(viewer, "DefaultUpdateRule");
+			Assert.Equal("An asset with this ID already exists.", viewer.ValidationMessages["EBUnitID"]);
+			Assert.Equal("Renamed", Load<RailAppurtenance>("AP-2").Description);
+		}
+
+		[Fact]
 		public void DuplicateIDIsRefusedOnNextAndOnFinish()
 		{
 			Create("AP-1", "First");

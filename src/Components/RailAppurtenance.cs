@@ -4,6 +4,7 @@ namespace Welririx.AssetManagement.Railway
 	{
 	}
 
+	/// <summary>A rail appurtenance (asset type 90); its detail fields are kept by name.</summary>
 	public class RailAppurtenance : Asset, IRailAppurtenance
 	{
 	}

@@ -14,4 +14,9 @@
 <li><a href="Launch.aspx?moniker=<%= m %>RailCrossingApplet">Create a rail crossing</a></li>
 <li><a href="Launch.aspx?moniker=<%= m %>LookupRailCrossing">Look up rail crossings</a></li>
 </ul>
+<h2>Rail Appurtenance</h2>
+<ul>
+<li><a href="Launch.aspx?moniker=<%= m %>RailAppurtenanceApplet">Create a rail appurtenance</a></li>
+<li><a href="Launch.aspx?moniker=<%= m %>LookupRailAppurtenance">Look up rail appurtenances</a></li>
+</ul>
 </body></html>

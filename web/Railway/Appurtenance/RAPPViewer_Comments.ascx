@@ -1,0 +1,2 @@
+<%@ Control Language="C#" Inherits="Welririx.AssetManagement.Railway.XINGViewer_Comments" %>
+<w:HTMLComments id="HTMLComments1" runat="server" Caption="Comments" Bind="RailAppurtenance.Comments" />
