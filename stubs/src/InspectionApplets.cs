@@ -925,11 +925,6 @@ namespace Welririx.AssetManagement
 		protected override Result PerformSearch(DBOperativeCollection wheres, bool substitute)
 		{
 			wheres.Add(new IDOperativeByCommonID("AssetManagement", m_BIND + ".AssetType", m_AssetType));
-			foreach (var range in VContext.ControlValues.Values.OfType<SearchRangeValue>())
-			{
-				wheres.Add(new IDOperativeByCommonID("AssetManagement", range.Bind, ComparisonOperator.GreaterThanOrEqualTo, range.From));
-				wheres.Add(new IDOperativeByCommonID("AssetManagement", range.Bind, ComparisonOperator.LessThanOrEqualTo, range.To));
-			}
 			return base.PerformSearch(wheres, substitute);
 		}
 

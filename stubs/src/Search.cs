@@ -133,9 +133,14 @@ namespace Welririx.UI.Web
 			return PerformSearch(FieldWheres(), false);
 		}
 
-		/// <summary>Lists the stored components of the searched kind that meet every condition.</summary>
+		/// <summary>Lists the stored components of the searched kind that meet every condition and lie in the search ranges posted.</summary>
 		protected virtual Result PerformSearch(DBOperativeCollection wheres, bool substitute)
 		{
+			foreach (var range in VContext.ControlValues.Values.OfType<SearchRangeValue>())
+			{
+				wheres.Add(new IDOperativeByCommonID("", range.Bind, ComparisonOperator.GreaterThanOrEqualTo, range.From));
+				wheres.Add(new IDOperativeByCommonID("", range.Bind, ComparisonOperator.LessThanOrEqualTo, range.To));
+			}
 			var kind = CompList.GetByID(m_BIND) as Component ?? (Component)NewComponent(m_MONIKER);
 			SearchResults = kind.Find(r => true).Where(c => wheres.All(w => w.Matches(c))).Cast<IComponent>().ToList();
 			return Result.Success;
@@ -152,6 +157,7 @@ namespace Welririx.UI.Web
 		{
 			var search = CompList.GetByID(m_BIND);
 			if (search != null) search.Clear();
+			VContext.ControlValues.Clear();
 			SearchResults = new List<IComponent>();
 			return Result.Success;
 		}

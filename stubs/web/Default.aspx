@@ -25,6 +25,16 @@
 <li><a href="Launch.aspx?moniker=<%= m %>RailSegmentApplet">Create a rail segment</a></li>
 <li><a href="Launch.aspx?moniker=<%= m %>LookupRailSegment">Look up rail segments</a></li>
 </ul>
+<h2>Rail Crossing</h2>
+<ul>
+<li><a href="Launch.aspx?moniker=<%= m %>RailCrossingApplet">Create a rail crossing</a></li>
+<li><a href="Launch.aspx?moniker=<%= m %>LookupRailCrossing">Look up rail crossings</a></li>
+</ul>
+<h2>Rail Appurtenance</h2>
+<ul>
+<li><a href="Launch.aspx?moniker=<%= m %>RailAppurtenanceApplet">Create a rail appurtenance</a></li>
+<li><a href="Launch.aspx?moniker=<%= m %>LookupRailAppurtenance">Look up rail appurtenances</a></li>
+</ul>
 <h2>Service inspections</h2>
 <table>
 <tr><th></th><th>Setup</th><th>Create</th><th>Look up</th></tr>
