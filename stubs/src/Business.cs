@@ -171,6 +171,21 @@ namespace Welririx.Core.Business
 			return SaveCollections();
 		}
 
+		/// <summary>Stores rows under a parent: removed ones deleted, new ones added, the others updated.</summary>
+		internal static Result SaveRows(IEnumerable<Component> items, List<Component> removed, string parentField, object parentKey)
+		{
+			Result retval = Result.Success;
+			foreach (Component c in removed)
+				if (!Store.IsEmpty(c.KeyValue)) c.Delete();
+			removed.Clear();
+			foreach (Component c in items)
+			{
+				if (parentField != null) c[parentField] = parentKey;
+				retval += Store.IsEmpty(c.KeyValue) ? c.Add() : c.Update();
+			}
+			return retval;
+		}
+
 		/// <summary>Referenced components are read again, by the keys just stored, when next used.</summary>
 		void Saved()
 		{
@@ -257,16 +272,7 @@ namespace Welririx.Core.Business
 		/// <summary>Stores the rows: new ones added under the parent, the others updated, removed ones deleted.</summary>
 		public Result Save()
 		{
-			Result retval = Result.Success;
-			foreach (Component c in m_Removed)
-				if (!Store.IsEmpty(c.KeyValue)) retval += c.Delete();
-			m_Removed.Clear();
-			foreach (Component c in m_Items)
-			{
-				if (m_ParentField != null) c[m_ParentField] = m_ParentKey;
-				retval += Store.IsEmpty(c.KeyValue) ? c.Add() : c.Update();
-			}
-			return retval;
+			return Component.SaveRows(m_Items, m_Removed, m_ParentField, m_ParentKey);
 		}
 
 		/// <summary>Puts the rows under another parent, as they are saved next.</summary>
@@ -359,7 +365,7 @@ namespace Welririx.Core
 		readonly string m_Moniker;
 		readonly string m_ParentField;
 		List<IComponent> m_Items;
-		readonly List<IComponent> m_Removed = new List<IComponent>();
+		readonly List<Component> m_Removed = new List<Component>();
 
 		public ComponentCollection(Component parent, string itemMoniker, string parentField)
 		{
@@ -397,7 +403,7 @@ namespace Welririx.Core
 		public Result Remove(IComponent item)
 		{
 			if (!Items.Remove(item)) return Result.NoDataFound;
-			m_Removed.Add(item);
+			m_Removed.Add((Component)item);
 			return Result.Success;
 		}
 
@@ -405,17 +411,7 @@ namespace Welririx.Core
 
 		public Result Save()
 		{
-			Result retval = Result.Success;
-			if (m_Items == null) return retval;
-			foreach (Component c in m_Removed)
-				if (!Store.IsEmpty(c.KeyValue)) c.Delete();
-			m_Removed.Clear();
-			foreach (Component c in m_Items)
-			{
-				c[m_ParentField] = m_Parent.KeyValue;
-				retval += Store.IsEmpty(c.KeyValue) ? c.Add() : c.Update();
-			}
-			return retval;
+			return m_Items == null ? Result.Success : Component.SaveRows(m_Items.Cast<Component>(), m_Removed, m_ParentField, m_Parent.KeyValue);
 		}
 
 		public void DeleteAll()

@@ -82,11 +82,22 @@ namespace Welririx.AssetManagement
 			return OpenWindow("~/AssetManagementApplet/InspectionList.aspx", Width, Height);
 		}
 
+		/// <summary>A new row of the list's kind.</summary>
+		protected virtual Component NewRow() { return List.NewItem(); }
+
+		/// <summary>The field a new row must have, if any.</summary>
+		protected virtual string RequiredField { get { return null; } }
+
 		/// <summary>Stores a new row under the parent.</summary>
 		public virtual Result AddRow()
 		{
-			Component item = List.NewItem();
+			Component item = NewRow();
 			if (!FillFromAddedRow(item)) return Result.Success;
+			if (RequiredField != null && Convert.ToString(item[RequiredField]).Trim().Length == 0)
+			{
+				SetValidationMessage(VContext.SourceID, GetLocalString("Required"));
+				return Result.Success;
+			}
 			item[ParentField] = ParentKey;
 			Result retval = item.Add();
 			List.Load();
@@ -275,24 +286,35 @@ namespace Welririx.AssetManagement
 		}
 	}
 
-	/// <summary>One inspection type: its code, description and instructions.</summary>
-	public class AssetServInspTypeDetailApplet : InspectionAppletBase
+	/// <summary>A form for one stored row: load it by key, save it.</summary>
+	public abstract class InspectionFormApplet : InspectionAppletBase
 	{
-		public virtual Result InitView(object typeKey)
+		/// <summary>The CompList id of the row.</summary>
+		protected abstract string FormId { get; }
+		protected abstract string FormPage { get; }
+
+		public virtual Result InitView(object key)
 		{
-			var type = (Component)CompList.GetByID("InspType");
-			type.KeyValue = typeKey;
-			Result retval = type.LoadByKey();
+			var row = (Component)CompList.GetByID(FormId);
+			row.KeyValue = key;
+			Result retval = row.LoadByKey();
 			if (retval.IsNoDataFound) return retval;
-			return OpenWindow("~/AssetManagementApplet/InspectionTypeDetail.aspx", Width, Height);
+			return OpenWindow(FormPage, Width, Height);
 		}
 
 		public Result Save()
 		{
-			Result retval = ((Component)CompList.GetByID("InspType")).Update();
+			Result retval = ((Component)CompList.GetByID(FormId)).Update();
 			if (retval.IsSuccess) return CloseApplet();
 			return retval;
 		}
+	}
+
+	/// <summary>One inspection type: its code, description and instructions.</summary>
+	public class AssetServInspTypeDetailApplet : InspectionFormApplet
+	{
+		protected override string FormId { get { return "InspType"; } }
+		protected override string FormPage { get { return "~/AssetManagementApplet/InspectionTypeDetail.aspx"; } }
 	}
 
 	/// <summary>The indexes of an inspection type.</summary>
@@ -370,20 +392,8 @@ namespace Welririx.AssetManagement
 		protected override string ParentField { get { return "InspectionType"; } }
 		public override string[] ListColumns { get { return new[] { "ObservationCode", "Description", "DetailKey" }; } }
 
-		public override Result AddRow()
-		{
-			var obs = (Component)NewComponent(m_MON_SERVINSPTYPEOBS);
-			if (!FillFromAddedRow(obs)) return Result.Success;
-			if (((ServiceInspectionTypeObservation)obs).ObservationCode.Trim().Length == 0)
-			{
-				SetValidationMessage("gdList", GetLocalString("Required"));
-				return Result.Success;
-			}
-			obs[ParentField] = ParentKey;
-			Result retval = obs.Add();
-			List.Load();
-			return retval;
-		}
+		protected override Component NewRow() { return (Component)NewComponent(m_MON_SERVINSPTYPEOBS); }
+		protected override string RequiredField { get { return "ObservationCode"; } }
 
 		/// <summary>Opens the detail pages of the chosen observation.</summary>
 		public override Result OpenRow()
@@ -410,23 +420,10 @@ namespace Welririx.AssetManagement
 	}
 
 	/// <summary>One observation of an inspection type: its code and description.</summary>
-	public class AssetServiceInspTypeObsDetailApplet : InspectionAppletBase
+	public class AssetServiceInspTypeObsDetailApplet : InspectionFormApplet
 	{
-		public virtual Result InitView(object obsKey)
-		{
-			var obs = (Component)CompList.GetByID("InspTypeObs");
-			obs.KeyValue = obsKey;
-			Result retval = obs.LoadByKey();
-			if (retval.IsNoDataFound) return retval;
-			return OpenWindow("~/AssetManagementApplet/InspectionObservationDetail.aspx", Width, Height);
-		}
-
-		public Result Save()
-		{
-			Result retval = ((Component)CompList.GetByID("InspTypeObs")).Update();
-			if (retval.IsSuccess) return CloseApplet();
-			return retval;
-		}
+		protected override string FormId { get { return "InspTypeObs"; } }
+		protected override string FormPage { get { return "~/AssetManagementApplet/InspectionObservationDetail.aspx"; } }
 	}
 
 	/// <summary>The severities of an observation of an inspection type.</summary>
@@ -438,15 +435,7 @@ namespace Welririx.AssetManagement
 		protected override string ParentField { get { return "ObservationDefinitionKey"; } }
 		public override string[] ListColumns { get { return new[] { "SeverityCode", "Description" }; } }
 
-		public override Result AddRow()
-		{
-			var sev = (Component)NewComponent(m_MON_SERVINSPTYPEOBSEV);
-			if (!FillFromAddedRow(sev)) return Result.Success;
-			sev[ParentField] = ParentKey;
-			Result retval = sev.Add();
-			List.Load();
-			return retval;
-		}
+		protected override Component NewRow() { return (Component)NewComponent(m_MON_SERVINSPTYPEOBSEV); }
 	}
 
 	/// <summary>The detail pages linked to an inspection type; adding one opens the detail page creation.</summary>
