@@ -9,4 +9,9 @@
 <li><a href="Launch.aspx?moniker=<%= m %>RailBridgeApplet">Create a rail bridge</a></li>
 <li><a href="Launch.aspx?moniker=<%= m %>LookupRailBridge">Look up rail bridges</a></li>
 </ul>
+<h2>Rail Signal</h2>
+<ul>
+<li><a href="Launch.aspx?moniker=<%= m %>RailSignalApplet">Create a rail signal</a></li>
+<li><a href="Launch.aspx?moniker=<%= m %>LookupRailSignal">Look up rail signals</a></li>
+</ul>
 </body></html>

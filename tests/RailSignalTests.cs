@@ -1,0 +1,81 @@
+using System.Linq;
+using Welririx.UI.Web.Controls;
+using Xunit;
+
+namespace Welririx.AssetManagement.Railway.Tests
+{
+	public class RailSignalTests : Host
+	{
+		RailSignal Create(string id, string description, params string[] bindAndValue)
+		{
+			var applet = Start<RailSignalApplet>();
+			Assert.True(applet.RunInitialLoad().IsSuccess);
+			Post(applet, "RailSignal.ID", id, "RailSignal.Description", description);
+			Post(applet, bindAndValue);
+			Rule(applet, "OnNextFromCreateAsset");
+			Rule(applet, "FinishRule");
+			return Load<RailSignal>(id);
+		}
+
+		[Fact]
+		public void CreateStoresTheSignalAndOffersItsViewer()
+		{
+			var applet = Start<RailSignalApplet>();
+			applet.RunInitialLoad();
+			Assert.Equal(new[] { "ddbExpLifeUOM", "ddbMtbfUOM" }, applet.DropDownItems.Keys);
+			Post(applet, "RailSignal.ID", "SG-1", "RailSignal.Description", "Home signal");
+			Rule(applet, "OnNextFromCreateAsset");
+			Assert.Equal("~/Railway/Signal/RailSignalAdd.aspx", Session.NextUrl);
+			Post(applet, "RailSignal.CabinetType", "Steel");
+			Rule(applet, "FinishRule");
+
+			var status = (AssetManagementStatusApplet)Next();
+			Assert.Equal("SG-1", status.UnitID);
+			Rule(status, "OpenInfoViewer");
+			var viewer = (RailSignalInfoViewerApplet)Next();
+			Assert.Equal("~/Railway/Signal/RailSignalInfoViewer.aspx", viewer.CurrentPageUrl);
+			var signal = (IRailSignal)viewer.CompList.GetByID("RailSignal");
+			Assert.Equal(93, signal.AssetType.AssetType);
+			Assert.Equal("Steel", signal["CabinetType"]);
+		}
+
+		[Fact]
+		public void LookupFindsByFieldAndOpensTheViewer()
+		{
+			Create("SG-1", "Home signal");
+			Create("SG-2", "Distant signal");
+			var lookup = Start<LookupRailSignal>();
+			Assert.Equal("~/Railway/Signal/RailSignalLookup.ascx", lookup.UserControlPath);
+			Post(lookup, "IRailSignal.Description", "distant");
+			Rule(lookup, "PerformSearch");
+			var found = (IRailSignal)lookup.SearchResults.Single();
+			Assert.Equal("SG-2", found.ID);
+
+			var grid = new GridState("SearchResults");
+			grid.SelectedRows.Add(new GridState.GridRow { Component = found });
+			lookup.VContext.ControlValues["gdSearch"] = grid;
+			Rule(lookup, "OpenSelected", "gdSearch");
+			Assert.Equal("~/Railway/Signal/RailSignalInfoViewer.aspx", Next().CurrentPageUrl);
+		}
+
+		[Fact]
+		public void DuplicateIDIsRefusedOnCreateAndOnUpdate()
+		{
+			Create("SG-1", "First");
+			var applet = Start<RailSignalApplet>();
+			Post(applet, "RailSignal.ID", "SG-1");
+			Rule(applet, "OnNextFromCreateAsset");
+			Assert.Equal("An asset with this ID already exists.", applet.ValidationMessages["EBUnitID"]);
+			Rule(applet, "FinishRule");
+			Assert.Single(applet.Messages);
+			Assert.Single(new RailSignal().Find(r => true));
+
+			var second = Create("SG-2", "Second");
+			var viewer = Start<RailSignalInfoViewerApplet>(second.AssetKey);
+			Post(viewer, "RailSignal.ID", "SG-1");
+			Rule(viewer, "PreUpdateRule");
+			Assert.True(viewer.ValidationMessages.ContainsKey("EBUnitID"));
+			Assert.Equal("Second", Load<RailSignal>("SG-2").Description);
+		}
+	}
+}
