@@ -77,5 +77,39 @@ namespace Welririx.AssetManagement.Railway.Tests
 			Assert.True(viewer.ValidationMessages.ContainsKey("EBUnitID"));
 			Assert.Equal("Second", Load<RailSignal>("SG-2").Description);
 		}
+
+		[Fact]
+		public void MovingASignalWithoutLocationOffersTheStoredLocation()
+		{
+			var signal = Create("SG-1", "Home signal");
+			var viewer = Start<RailSignalInfoViewerApplet>(signal.AssetKey);
+			Post(viewer, "RailSignal.AddressKey", "12");
+			Rule(viewer, "PreUpdateRule");
+			Assert.Equal("~/Railway/../AssetManagementApplet/AssetLocationInfoPopup.aspx", Session.NextUrl);
+			Assert.NotEqual(12, Load<RailSignal>("SG-1").AddressKey);
+
+			Rule(viewer, "OnAssetLocationInfoPopupYes");
+			Assert.Equal("~/Railway/Signal/RailSignalInfoViewer.aspx", Session.NextUrl);
+			var stored = Load<RailSignal>("SG-1");
+			Assert.Equal("Yard Lane", stored.Address["StreetName"]);
+			Assert.Equal("SOUTH", stored.Area.Code);
+			Assert.Equal(3000, stored.XCoordinate);
+		}
+
+		[Fact]
+		public void MovingASignalWithAnotherLocationKeepsItAndFillsTheBlanks()
+		{
+			var signal = Create("SG-1", "Home signal", "RailSignal.Area", "EAST");
+			var viewer = Start<RailSignalInfoViewerApplet>(signal.AssetKey);
+			Post(viewer, "RailSignal.AddressKey", "12");
+			Rule(viewer, "PreUpdateRule");
+			Assert.Equal("~/Railway/../AssetManagementApplet/AssetLocationInfoPopup2.aspx", Session.NextUrl);
+
+			Rule(viewer, "OnAssetLocationInfoPopup2Button1");
+			var stored = Load<RailSignal>("SG-1");
+			Assert.Equal(12, stored.AddressKey);
+			Assert.Equal("EAST", stored.Area.Code);
+			Assert.Equal("YARD", stored.District.Code);
+		}
 	}
 }

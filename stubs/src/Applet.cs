@@ -392,10 +392,11 @@ namespace Welririx.UI.Web
 
 		string m_ModalReturnUrl;
 
-		/// <summary>Shows a pop-up page of this applet; CloseModalView comes back from it.</summary>
+		/// <summary>Shows a pop-up page of this applet, which runs InitialLoad when it opens; CloseModalView comes back from it.</summary>
 		public Result OpenModalWindow(string url, int width, int height, string title)
 		{
 			m_ModalReturnUrl = CurrentPageUrl;
+			Loaded = false;
 			if (title != null) Title = title;
 			return OpenWindow(url);
 		}

@@ -44,6 +44,15 @@ namespace Welririx.AssetManagement
 		public double XCoordinate { get { return GetDouble("XCoordinate"); } set { Set("XCoordinate", value); } }
 		public double YCoordinate { get { return GetDouble("YCoordinate"); } set { Set("YCoordinate", value); } }
 		public double ZCoordinate { get { return GetDouble("ZCoordinate"); } set { Set("ZCoordinate", value); } }
+
+		/// <summary>Loads the location stored for the address and asset type set; none stored leaves it empty.</summary>
+		public override Result Load()
+		{
+			int addressKey = Address.AddressKey, assetType = AssetType.AssetType;
+			Result retval = LoadWhere(r => Store.Same(Store.Get(r, "AddressKey"), addressKey) && Store.Same(Store.Get(r, "AssetType"), assetType));
+			if (retval.IsNoDataFound) Clear();
+			return retval;
+		}
 	}
 
 	/// <summary>Asset type numbers the module names.</summary>

@@ -109,9 +109,10 @@ namespace Welririx.UI.Web.Controls
 			foreach (var c in m_Commands) c.Execute(this);
 		}
 
-		/// <summary>Shows the applet's title and its message boxes above the form.</summary>
+		/// <summary>Shows the applet's title and its message boxes above the form; a page left for another keeps them for that one.</summary>
 		protected override void Render(HtmlTextWriter writer)
 		{
+			if (Response.RedirectLocation != null) return;
 			var sw = new StringWriter();
 			base.Render(new HtmlTextWriter(sw));
 			string html = sw.ToString();
