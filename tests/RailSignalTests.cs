@@ -111,5 +111,29 @@ namespace Welririx.AssetManagement.Railway.Tests
 			Assert.Equal("EAST", stored.Area.Code);
 			Assert.Equal("YARD", stored.District.Code);
 		}
+
+		[Fact]
+		public void PositionRulesRefuseMissingTooHighTakenAndNonNumericPositions()
+		{
+			var first = Create("SG-1", "First");
+			first.AddressKey = 11;
+			first.Position = "1";
+			Assert.True(first.Update().IsSuccess);
+			var second = Create("SG-2", "Second");
+			second.AddressKey = 11;
+			foreach (var refused in new[] { ("", 4610003), ("3", 4610004), ("1", 4610005), ("x", 4610006) })
+			{
+				second.Position = refused.Item1;
+				Assert.Equal(refused.Item2, second.Update().Code);
+			}
+			var third = new RailSignal { ID = "SG-3", AddressKey = 11 };
+			Assert.Equal(4610003, third.AddAsset().Code);
+
+			var viewer = Start<RailSignalInfoViewerApplet>(second.AssetKey);
+			Post(viewer, "RailSignal.AddressKey", "11");
+			Rule(viewer, "DefaultUpdateRule");
+			Assert.Equal("A position is required at this address.", viewer.ValidationMessages["EBPosition"]);
+			Assert.NotEqual(11, Load<RailSignal>("SG-2").AddressKey);
+		}
 	}
 }
