@@ -1,4 +1,5 @@
 using System.Linq;
+using Welririx.UI.Web;
 using Welririx.UI.Web.Controls;
 using Xunit;
 
@@ -15,6 +16,20 @@ namespace Welririx.AssetManagement.Railway.Tests
 			Rule(applet, "OnNextFromCreateAsset");
 			Rule(applet, "FinishRule");
 			return Load<RailSignal>(id);
+		}
+
+		RailSignal Installed(string id, string position)
+		{
+			var signal = Create(id, "Signal " + id);
+			Assert.True(signal.Install("2024-01-15", "In service", 11, position).IsSuccess);
+			return signal;
+		}
+
+		IRailSignal ShownAfter(Applet job, string rule)
+		{
+			Assert.True(Rule(job, rule).IsSuccess);
+			Rule(Next(), "OpenInfoViewer");
+			return (IRailSignal)Next().CompList.GetByID("RailSignal");
 		}
 
 		[Fact]
@@ -59,26 +74,6 @@ namespace Welririx.AssetManagement.Railway.Tests
 		}
 
 		[Fact]
-		public void DuplicateIDIsRefusedOnCreateAndOnUpdate()
-		{
-			Create("SG-1", "First");
-			var applet = Start<RailSignalApplet>();
-			Post(applet, "RailSignal.ID", "SG-1");
-			Rule(applet, "OnNextFromCreateAsset");
-			Assert.Equal("An asset with this ID already exists.", applet.ValidationMessages["EBUnitID"]);
-			Rule(applet, "FinishRule");
-			Assert.Single(applet.Messages);
-			Assert.Single(new RailSignal().Find(r => true));
-
-			var second = Create("SG-2", "Second");
-			var viewer = Start<RailSignalInfoViewerApplet>(second.AssetKey);
-			Post(viewer, "RailSignal.ID", "SG-1");
-			Rule(viewer, "PreUpdateRule");
-			Assert.True(viewer.ValidationMessages.ContainsKey("EBUnitID"));
-			Assert.Equal("Second", Load<RailSignal>("SG-2").Description);
-		}
-
-		[Fact]
 		public void MovingASignalWithoutLocationOffersTheStoredLocation()
 		{
 			var signal = Create("SG-1", "Home signal");
@@ -113,12 +108,71 @@ namespace Welririx.AssetManagement.Railway.Tests
 		}
 
 		[Fact]
+		public void InstallPutsTheSignalAtAPositionOfAnAddress()
+		{
+			Create("SG-1", "Home signal");
+			var install = Start<InstallRailSignalApplet>();
+			Assert.Equal("~/Railway/Signal/InstallRailSignal.aspx", Session.NextUrl);
+			Post(install, "RailSignal.ID", "SG-9");
+			Rule(install, "InstallRule");
+			Assert.Equal("No asset has this ID.", install.ValidationMessages["ebAssetId"]);
+
+			Post(install, "RailSignal.ID", "SG-1", "RailSignal.InstalledDate", "2024-05-01", "RailSignal.ServiceStatus", "In service",
+				"RailSignal.AddressKey", "11", "RailSignal.Position", "2");
+			var shown = ShownAfter(install, "InstallRule");
+			Assert.Equal(("2024-05-01", "In service", 11, "2"), (shown.InstalledDate, shown.ServiceStatus, shown.AddressKey, shown.Position));
+		}
+
+		[Fact]
+		public void ExchangeRemovesOneSignalAndInstallsTheOtherInItsPlace()
+		{
+			Installed("SG-1", "1");
+			Create("SG-2", "Spare signal");
+			var exchange = Start<ExchangeRailSignalApplet>();
+			Post(exchange, "InstallableSignal.InstalledDate", "2024-06-01", "RemovableSignal.ID", "SG-1", "RemovableSignal.ServiceStatus", "Removed",
+				"InstallableSignal.ID", "SG-2", "InstallableSignal.ServiceStatus", "In service");
+			var shown = ShownAfter(exchange, "ExchangeRule");
+			Assert.Equal(("SG-2", "2024-06-01", 11, "1"), (shown.ID, shown.InstalledDate, shown.AddressKey, shown.Position));
+			var removed = Load<RailSignal>("SG-1");
+			Assert.Equal(("2024-06-01", "Removed", ""), (removed.ExpireDate, removed.ServiceStatus, removed.Position));
+			Assert.NotEqual(11, removed.AddressKey);
+		}
+
+		[Fact]
+		public void RemoveRecordsTheRemovalAndFreesThePosition()
+		{
+			Installed("SG-1", "1");
+			var remove = Start<RemoveRailSignalApplet>();
+			Post(remove, "RailSignal.ID", "SG-1", "RailSignal.ExpireDate", "2024-07-01", "RailSignal.ServiceStatus", "Removed");
+			var shown = ShownAfter(remove, "RemoveRule");
+			Assert.Equal(("2024-07-01", "Removed", ""), (shown.ExpireDate, shown.ServiceStatus, shown.Position));
+			Installed("SG-2", "1");
+		}
+
+		[Fact]
+		public void DuplicateIDIsRefusedOnCreateAndOnUpdate()
+		{
+			Create("SG-1", "First");
+			var applet = Start<RailSignalApplet>();
+			Post(applet, "RailSignal.ID", "SG-1");
+			Rule(applet, "OnNextFromCreateAsset");
+			Assert.Equal("An asset with this ID already exists.", applet.ValidationMessages["EBUnitID"]);
+			Rule(applet, "FinishRule");
+			Assert.Single(applet.Messages);
+			Assert.Single(new RailSignal().Find(r => true));
+
+			var second = Create("SG-2", "Second");
+			var viewer = Start<RailSignalInfoViewerApplet>(second.AssetKey);
+			Post(viewer, "RailSignal.ID", "SG-1");
+			Rule(viewer, "PreUpdateRule");
+			Assert.True(viewer.ValidationMessages.ContainsKey("EBUnitID"));
+			Assert.Equal("Second", Load<RailSignal>("SG-2").Description);
+		}
+
+		[Fact]
 		public void PositionRulesRefuseMissingTooHighTakenAndNonNumericPositions()
 		{
-			var first = Create("SG-1", "First");
-			first.AddressKey = 11;
-			first.Position = "1";
-			Assert.True(first.Update().IsSuccess);
+			Installed("SG-1", "1");
 			var second = Create("SG-2", "Second");
 			second.AddressKey = 11;
 			foreach (var refused in new[] { ("", 4610003), ("3", 4610004), ("1", 4610005), ("x", 4610006) })

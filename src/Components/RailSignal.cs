@@ -8,7 +8,12 @@ namespace Welririx.AssetManagement.Railway
 	{
 		int AddressKey { get; set; }
 		string Position { get; set; }
+		string InstalledDate { get; set; }
+		string ServiceStatus { get; set; }
+		string ExpireDate { get; set; }
 		Result IsPositionRequired(IAddress address, out bool required);
+		Result Install(string date, string serviceStatus, int addressKey, string position);
+		Result Remove(string date, string serviceStatus);
 	}
 
 	/// <summary>A rail signal (asset type 93): at an address with signal positions it holds one of them.</summary>
@@ -22,12 +27,35 @@ namespace Welririx.AssetManagement.Railway
 		}
 
 		public string Position { get { return GetString("Position"); } set { Set("Position", value); } }
+		public string InstalledDate { get { return GetString("InstalledDate"); } set { Set("InstalledDate", value); } }
+		public string ServiceStatus { get { return GetString("ServiceStatus"); } set { Set("ServiceStatus", value); } }
+		public string ExpireDate { get { return GetString("ExpireDate"); } set { Set("ExpireDate", value); } }
 
 		/// <summary>A signal needs a position at an address that has signal positions.</summary>
 		public Result IsPositionRequired(IAddress address, out bool required)
 		{
 			required = Converter.CastToInt(address["Positions"]) > 0;
 			return Result.Success;
+		}
+
+		/// <summary>Puts the signal in service at a position of an address.</summary>
+		public Result Install(string date, string serviceStatus, int addressKey, string position)
+		{
+			InstalledDate = date;
+			ServiceStatus = serviceStatus;
+			AddressKey = addressKey;
+			Position = position;
+			return Update();
+		}
+
+		/// <summary>Takes the signal out of service on the date (its expire date): its address and position are freed.</summary>
+		public Result Remove(string date, string serviceStatus)
+		{
+			ExpireDate = date;
+			ServiceStatus = serviceStatus;
+			AddressKey = 0;
+			Position = "";
+			return Update();
 		}
 
 		public override Result Add()

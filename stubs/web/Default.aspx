@@ -13,5 +13,8 @@
 <ul>
 <li><a href="Launch.aspx?moniker=<%= m %>RailSignalApplet">Create a rail signal</a></li>
 <li><a href="Launch.aspx?moniker=<%= m %>LookupRailSignal">Look up rail signals</a></li>
+<li><a href="Launch.aspx?moniker=<%= m %>InstallRailSignalApplet">Install a rail signal</a></li>
+<li><a href="Launch.aspx?moniker=<%= m %>ExchangeRailSignalApplet">Exchange rail signals</a></li>
+<li><a href="Launch.aspx?moniker=<%= m %>RemoveRailSignalApplet">Remove a rail signal</a></li>
 </ul>
 </body></html>
