@@ -35,6 +35,14 @@
 <li><a href="Launch.aspx?moniker=<%= m %>RailAppurtenanceApplet">Create a rail appurtenance</a></li>
 <li><a href="Launch.aspx?moniker=<%= m %>LookupRailAppurtenance">Look up rail appurtenances</a></li>
 </ul>
+<h2>Rail Signal</h2>
+<ul>
+<li><a href="Launch.aspx?moniker=<%= m %>RailSignalApplet">Create a rail signal</a></li>
+<li><a href="Launch.aspx?moniker=<%= m %>LookupRailSignal">Look up rail signals</a></li>
+<li><a href="Launch.aspx?moniker=<%= m %>InstallRailSignalApplet">Install a rail signal</a></li>
+<li><a href="Launch.aspx?moniker=<%= m %>ExchangeRailSignalApplet">Exchange rail signals</a></li>
+<li><a href="Launch.aspx?moniker=<%= m %>RemoveRailSignalApplet">Remove a rail signal</a></li>
+</ul>
 <h2>Service inspections</h2>
 <table>
 <tr><th></th><th>Setup</th><th>Create</th><th>Look up</th></tr>
