@@ -6,27 +6,12 @@ namespace Welririx.AssetManagement.Railway
     /// <summary>Installs a stored rail signal: its installed date, service status, address and position.</summary>
     public class InstallRailSignalApplet : RailSignalActivityApplet
     {
-        protected override string m_ASSET
-        {
-            get { return "RailSignal"; }
-        }
-
         public override string CreatePageURL
         {
             get { return PagePath + "/Signal/InstallRailSignal.aspx"; }
         }
 
         #region Event Function
-        protected override Result SetDefaultValues()
-        {
-            Result retval = base.SetDefaultValues();
-            if (retval.IsSuccess)
-            {
-                CompList.Add(NewComponent(m_RAILSIGNALMoniker), m_ASSET);
-            }
-            return retval;
-        }
-
         public Result InstallRule()
         {
             Result retval = Result.Success;

@@ -8,6 +8,24 @@ namespace Welririx.AssetManagement.Railway
     {
         protected const string m_RAILSIGNALMoniker = "Welririx.AssetManagement.Railway.RailSignal";
 
+        protected override string m_ASSET
+        {
+            get { return "RailSignal"; }
+        }
+
+        #region Event Function
+        /// <summary>The signal the job is done on, found by the ID entered.</summary>
+        protected override Result SetDefaultValues()
+        {
+            Result retval = base.SetDefaultValues();
+            if (retval.IsSuccess)
+            {
+                CompList.Add(NewComponent(m_RAILSIGNALMoniker), m_ASSET);
+            }
+            return retval;
+        }
+        #endregion
+
         /// <summary>Loads the stored signal with the ID entered; none stored: a message at the ID's field.</summary>
         protected bool LoadSignal(IRailSignal compAsset, string controlId)
         {

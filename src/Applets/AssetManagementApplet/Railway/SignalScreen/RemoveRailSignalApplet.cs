@@ -6,27 +6,12 @@ namespace Welririx.AssetManagement.Railway
     /// <summary>Removes a stored rail signal: the removal date and service status are recorded, its position is freed.</summary>
     public class RemoveRailSignalApplet : RailSignalActivityApplet
     {
-        protected override string m_ASSET
-        {
-            get { return "RailSignal"; }
-        }
-
         public override string CreatePageURL
         {
             get { return PagePath + "/Signal/RemoveRailSignal.aspx"; }
         }
 
         #region Event Function
-        protected override Result SetDefaultValues()
-        {
-            Result retval = base.SetDefaultValues();
-            if (retval.IsSuccess)
-            {
-                CompList.Add(NewComponent(m_RAILSIGNALMoniker), m_ASSET);
-            }
-            return retval;
-        }
-
         public Result RemoveRule()
         {
             Result retval = Result.Success;
