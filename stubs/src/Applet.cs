@@ -448,12 +448,8 @@ namespace Welririx.UI.Web
 		{
 			Result retval = Result.Success;
 			VContext.Session.Close(this);
-			if (Parent == null || Parent.CurrentPageUrl == null)
-			{
-				VContext.Session.Navigate(HomePage, null);
-				return retval;
-			}
-			VContext.Session.Navigate(Parent.CurrentPageUrl, Parent.InstanceId);
+			if (Parent == null || Parent.CurrentPageUrl == null) VContext.Session.Navigate(HomePage, null);
+			else VContext.Session.Navigate(Parent.CurrentPageUrl, Parent.InstanceId);
 			if (m_Callback != null) retval = m_Callback(result);
 			return retval;
 		}

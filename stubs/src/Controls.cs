@@ -521,8 +521,19 @@ namespace Welririx.UI.Web.Controls
 		{
 			base.OnInit(e);
 			var page = Page as Page;
-			Applet applet = page == null ? null : page.RequestApplet();
-			if (!AutoColumns || applet == null) return;
+			AddAutoColumns(page == null ? null : page.RequestApplet());
+		}
+
+		/// <summary>Rows found by a rule show the columns of their fields.</summary>
+		protected override void OnPreRender(EventArgs e)
+		{
+			base.OnPreRender(e);
+			AddAutoColumns(Applet);
+		}
+
+		void AddAutoColumns(Applet applet)
+		{
+			if (!AutoColumns || applet == null || Columns.Any()) return;
 			var names = Applet.GetMember(applet, "ListColumns") as string[];
 			if (names == null)
 			{
