@@ -49,10 +49,7 @@ namespace Welririx.AssetManagement.Railway.Tests
 			var found = (IRailAppurtenance)lookup.SearchResults.Single();
 			Assert.Equal("Fence", found.Description);
 
-			var grid = new GridState("SearchResults");
-			grid.SelectedRows.Add(new GridState.GridRow { Component = found });
-			lookup.VContext.ControlValues["gdSearch"] = grid;
-			Rule(lookup, "OpenSelected", "gdSearch");
+			SelectRow(lookup, "gdSearch", "OpenSelected", found);
 			Assert.Equal("~/Railway/Appurtenance/RailAppurtenanceInfoViewer.aspx", Next().CurrentPageUrl);
 		}
 

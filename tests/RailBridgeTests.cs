@@ -62,10 +62,7 @@ namespace Welririx.AssetManagement.Railway.Tests
 			var found = (IRailBridge)lookup.SearchResults.Single();
 			Assert.Equal("BR-2", found.ID);
 
-			var grid = new GridState("SearchResults");
-			grid.SelectedRows.Add(new GridState.GridRow { Component = found });
-			lookup.VContext.ControlValues["gdSearch"] = grid;
-			Rule(lookup, "OpenSelected", "gdSearch");
+			SelectRow(lookup, "gdSearch", "OpenSelected", found);
 			Assert.Equal("~/Railway/Bridge/RailBridgeInfoViewer.aspx", Next().CurrentPageUrl);
 		}
 

@@ -53,10 +53,7 @@ namespace Welririx.AssetManagement.Railway.Tests
 			var found = (IRailCrossing)lookup.SearchResults.Single();
 			Assert.Equal("XG-1", found.ID);
 
-			var grid = new GridState("SearchResults");
-			grid.SelectedRows.Add(new GridState.GridRow { Component = found });
-			lookup.VContext.ControlValues["gdSearch"] = grid;
-			Rule(lookup, "OpenSelected", "gdSearch");
+			SelectRow(lookup, "gdSearch", "OpenSelected", found);
 			Assert.Equal("~/Railway/Crossing/RailCrossingInfoViewer.aspx", Next().CurrentPageUrl);
 		}
 

@@ -139,10 +139,7 @@ namespace Welririx.AssetManagement.Railway.Tests
 			var found = (IRailSegment)lookup.SearchResults.Single();
 			Assert.Equal("Second", found.Description);
 
-			var grid = new GridState("SearchResults");
-			grid.SelectedRows.Add(new GridState.GridRow { Component = found });
-			lookup.VContext.ControlValues["gdSearch"] = grid;
-			Rule(lookup, "OpenSelected", "gdSearch");
+			SelectRow(lookup, "gdSearch", "OpenSelected", found);
 			Assert.Equal("~/Railway/Segment/RailSegmentInfoViewer.aspx", Next().CurrentPageUrl);
 		}
 

@@ -66,10 +66,7 @@ namespace Welririx.AssetManagement.Railway.Tests
 			var found = (IRailSignal)lookup.SearchResults.Single();
 			Assert.Equal("SG-2", found.ID);
 
-			var grid = new GridState("SearchResults");
-			grid.SelectedRows.Add(new GridState.GridRow { Component = found });
-			lookup.VContext.ControlValues["gdSearch"] = grid;
-			Rule(lookup, "OpenSelected", "gdSearch");
+			SelectRow(lookup, "gdSearch", "OpenSelected", found);
 			Assert.Equal("~/Railway/Signal/RailSignalInfoViewer.aspx", Next().CurrentPageUrl);
 		}
 

@@ -82,10 +82,7 @@ namespace Welririx.AssetManagement.Railway.Tests
 			var found = (IAsset)lookup.SearchResults.Single();
 			Assert.Equal("A-2", found.ID);
 
-			var grid = new GridState("SearchResults");
-			grid.SelectedRows.Add(new GridState.GridRow { Component = found });
-			lookup.VContext.ControlValues["gdSearch"] = grid;
-			Rule(lookup, "OpenSelected", "gdSearch");
+			SelectRow(lookup, "gdSearch", "OpenSelected", found);
 			Assert.Equal("~/Railway/" + Folder + "/" + Comp + "InfoViewer.aspx", Next().CurrentPageUrl);
 		}
 
