@@ -1,3 +1,4 @@
+using System.Collections.Specialized;
 using System.Linq;
 using Welririx.Core;
 using Welririx.Core.Data;
@@ -62,6 +63,23 @@ namespace Welririx.AssetManagement.Railway.Tests
 			state.SelectedRows.Add(new GridState.GridRow { Component = row });
 			a.VContext.ControlValues[grid] = state;
 			return Rule(a, rule, grid);
+		}
+
+		/// <summary>Shows the applet on a page holding these controls, as a view holds them.</summary>
+		protected static Page Show(Applet a, params WControl[] controls)
+		{
+			var page = new Page { Applet = a };
+			a.Page = page;
+			foreach (var c in controls) page.Controls.Add(c);
+			return page;
+		}
+
+		/// <summary>Posts the page as the browser does: the event ("control|rule|argument") and values by control id.</summary>
+		protected static void Submit(Page page, string evt, params string[] idAndValue)
+		{
+			var form = new NameValueCollection { { "__evt", evt } };
+			for (int i = 0; i < idAndValue.Length; i += 2) form[idAndValue[i]] = idAndValue[i + 1];
+			page.ProcessPost(form);
 		}
 
 		protected static T Load<T>(string id) where T : Asset, new()

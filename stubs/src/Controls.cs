@@ -82,12 +82,13 @@ namespace Welririx.UI.Web.Controls
 		}
 
 		/// <summary>Writes the posted values back to the components, then runs the rule of the control that fired.</summary>
-		void ProcessPost(NameValueCollection form)
+		internal void ProcessPost(NameValueCollection form)
 		{
 			Applet.VContext.ControlValues.Clear();
+			Applet.ValidationMessages.Clear();
 			foreach (var c in Descendants(this).OfType<WControl>().ToList()) c.ReadPosted(form, Applet);
 			string evt = form["__evt"];
-			if (string.IsNullOrEmpty(evt)) return;
+			if (string.IsNullOrEmpty(evt) || Applet.ValidationMessages.Count > 0) return;
 			string[] parts = evt.Split(new[] { '|' }, 3);
 			string source = parts[0], rule = parts.Length > 1 ? parts[1] : "", arg = parts.Length > 2 ? parts[2] : "";
 			var control = FindById(this, source) as WControl;
@@ -197,14 +198,13 @@ namespace Welririx.UI.Web.Controls
 			get { var p = Page as Page; return p == null ? null : p.Applet; }
 		}
 
-		/// <summary>The value posted for this control or, failing that, the bound component's.</summary>
+		/// <summary>The bound component's value or, where there is none or the field refused the value posted, the control's own.</summary>
 		public virtual object CurrentValue()
 		{
 			Applet a = Applet;
 			if (a == null) return null;
-			object v = a.GetControlValue(ID);
-			if (v == null && !string.IsNullOrEmpty(Bind)) v = a.GetComponentProperty(Bind);
-			return v;
+			object v = string.IsNullOrEmpty(Bind) || a.ValidationMessages.ContainsKey(ID) ? null : a.GetComponentProperty(Bind);
+			return v ?? a.GetControlValue(ID);
 		}
 
 		protected static string Format(object v)
@@ -224,7 +224,15 @@ namespace Welririx.UI.Web.Controls
 		protected void Store(Applet applet, object v)
 		{
 			applet.VContext.ControlValues[ID] = v;
-			if (!string.IsNullOrEmpty(Bind) && !ReadOnly) applet.SetComponentProperty(Bind, v);
+			if (string.IsNullOrEmpty(Bind) || ReadOnly) return;
+			try
+			{
+				applet.SetComponentProperty(Bind, v);
+			}
+			catch (Exception e) when (e is FormatException || e is OverflowException)
+			{
+				applet.SetValidationMessage(ID, applet.GetLocalString("InvalidValue"));
+			}
 		}
 
 		/// <summary>Lets the control act on an event it fired; returns the rule to run.</summary>
@@ -541,7 +549,7 @@ namespace Welririx.UI.Web.Controls
 				names = first == null ? new string[0] : first.Fields().Keys.ToArray();
 			}
 			foreach (string n in names)
-				Controls.Add(new GridColumn { ID = "col" + n.Replace(".", ""), Bind = n, Caption = n, Editable = true });
+				Controls.Add(new GridColumn { ID = "col" + n.Replace(".", ""), Bind = n, Caption = n, Editable = !n.Contains(".") });
 		}
 
 		public IEnumerable<GridColumn> Columns { get { return Controls.OfType<GridColumn>(); } }
@@ -638,9 +646,11 @@ namespace Welririx.UI.Web.Controls
 			}
 			if (rule == "@add")
 			{
+				// An add row with fields adds nothing while they are empty; one without fields is a plain button.
+				if (s.AddedRows.Count == 0 && Columns.Any(c => c.Editable)) return null;
 				if (!string.IsNullOrEmpty(AddRule)) return AddRule;
 				var items = applet.GetComponentProperty(Bind) as ComponentCollection;
-				if (items == null || s.AddedRows.Count == 0) return null;
+				if (items == null) return null;
 				Component item = items.NewItem();
 				foreach (GridState.GridCell c in s.AddedRows[0].Cells) SetPath(item, c.Column.Bind, c.Value);
 				items.Add(item);
@@ -749,7 +759,7 @@ namespace Welririx.UI.Web.Controls
 
 		protected override void Render(HtmlTextWriter w)
 		{
-			var v = CurrentValue() as SearchRangeValue ?? new SearchRangeValue();
+			var v = (Applet == null ? null : Applet.GetControlValue(ID)) as SearchRangeValue ?? new SearchRangeValue();
 			w.Write("<div class=\"field\">");
 			RenderCaption(w);
 			w.Write("<input type=\"date\" name=\"" + UniqueID + "$from\" value=\"" + Attr(v.From) + "\" /> to <input type=\"date\" name=\"" + UniqueID + "$to\" value=\"" + Attr(v.To) + "\" />");
