@@ -1,4 +1,7 @@
+using System;
+using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.UI.Web;
@@ -62,6 +65,13 @@ namespace Welririx.AssetManagement.Railway.Tests
 			state.SelectedRows.Add(new GridState.GridRow { Component = row });
 			a.VContext.ControlValues[grid] = state;
 			return Rule(a, rule, grid);
+		}
+
+		/// <summary>An attribute a view under web/Railway gives a control, as the host's page reads it.</summary>
+		protected static string ViewAttribute(string view, string id, string attribute = "Bind")
+		{
+			string text = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../web/Railway", view));
+			return Regex.Match(text, "id=\"" + id + "\"[^>]*" + attribute + "=\"([^\"]*)\"").Groups[1].Value;
 		}
 
 		protected static T Load<T>(string id) where T : Asset, new()

@@ -67,6 +67,26 @@ namespace Welririx.AssetManagement.Railway.Tests
 		}
 
 		[Fact]
+		public void EachLookupsStatusListSearchesTheServiceStatus()
+		{
+			foreach (string view in new[] { "Bridge/RailBridge", "Crossing/RailCrossing", "Station/RailStation", "Yard/RailYard", "Segment/RailSegment", "Appurtenance/RailAppurtenance", "Signal/RailSignal" })
+			{
+				Assert.Equal("In service,Out of service,Removed", ViewAttribute(view + "Lookup.ascx", "ddbStatus", "Items"));
+				Assert.EndsWith(".ServiceStatus", ViewAttribute(view + "Lookup.ascx", "ddbStatus"));
+			}
+			foreach (string status in new[] { "Out of service", "In service" })
+			{
+				var bridge = Create(status, "Bridge");
+				bridge["ServiceStatus"] = status;
+				bridge.Update();
+			}
+			var lookup = Start<LookupRailBridge>();
+			Post(lookup, ViewAttribute("Bridge/RailBridgeLookup.ascx", "ddbStatus"), "Out of service");
+			Rule(lookup, "PerformSearch");
+			Assert.Equal("Out of service", ((IRailBridge)lookup.SearchResults.Single()).ID);
+		}
+
+		[Fact]
 		public void UpdateStoresChangesAndRefusesAnotherBridgesID()
 		{
 			Create("BR-1", "First");

@@ -144,6 +144,22 @@ namespace Welririx.AssetManagement.Railway.Tests
 		}
 
 		[Fact]
+		public void LookupFindsTheSegmentsOfRailsByDescription()
+		{
+			DefineRails("R1", "R2");
+			Create("R1", "S1", "First");
+			Create("R2", "S2", "Second");
+			var lookup = Start<LookupRailSegment>();
+			string bind = ViewAttribute("Segment/RailSegmentLookup.ascx", "ebRailDesc");
+			Post(lookup, bind, "rail r2");
+			Rule(lookup, "PerformSearch");
+			Assert.Equal("Second", ((IRailSegment)lookup.SearchResults.Single()).Description);
+			Post(lookup, bind, "zzzz");
+			Rule(lookup, "PerformSearch");
+			Assert.Empty(lookup.SearchResults);
+		}
+
+		[Fact]
 		public void UpdateStoresOneOfTwoSegmentsOnARail()
 		{
 			DefineRails("R1");

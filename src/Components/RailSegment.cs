@@ -12,6 +12,18 @@ namespace Welririx.AssetManagement.Railway
 		public string ID2 { get { return GetString("ID2"); } set { Set("ID2", value); } }
 		public string ParallelLineNumber { get { return GetString("ParallelLineNumber"); } set { Set("ParallelLineNumber", value); } }
 
+		/// <summary>The description of the segment's rail; a lookup sets the text it looks for.</summary>
+		public string RailDescription
+		{
+			get
+			{
+				var rail = new Rail { ID = ID };
+				if (this["RailDescription"] != null || rail.LoadByID().IsNoDataFound) return GetString("RailDescription");
+				return rail.Description;
+			}
+			set { Set("RailDescription", value); }
+		}
+
 		public override Welririx.Core.Result LoadByID()
 		{
 			string id = ID, id2 = ID2, line = ParallelLineNumber;

@@ -9,7 +9,7 @@
 <w:EditBox id="EBLocation" runat="server" Caption="Location" Bind="RailAppurtenance.Location" />
 <w:EditBox id="EBMapNo" runat="server" Caption="Map number" Bind="RailAppurtenance.MapNumber" />
 <w:EditBox id="EBOwnership" runat="server" Caption="Ownership" Bind="RailAppurtenance.Ownership" />
-<w:DropDownBox id="ddbStatus" runat="server" Caption="Service status" Bind="RailAppurtenance.ServiceStatus" />
+<w:DropDownBox id="ddbStatus" runat="server" Caption="Service status" Bind="RailAppurtenance.ServiceStatus" Items="In service,Out of service,Removed" />
 <w:Label id="Label1" runat="server" Text="Installed between" />
 <w:SearchRange id="SearchRange1" runat="server" Bind="RailAppurtenance.InstalledDate" />
 </w:GroupBox>

@@ -12,7 +12,7 @@
 <w:EditBox id="EBFunctionalClassOver" runat="server" Caption="Functional class over" Bind="IRailBridge.FunctionalClassOver" />
 <w:EditBox id="EBFunctionalClassUnder" runat="server" Caption="Functional class under" Bind="IRailBridge.FunctionalClassUnder" />
 <w:EditBox id="EBSpecialInstructions" runat="server" Caption="Special instructions" Bind="IRailBridge.SpecialInstructions" />
-<w:DropDownBox id="ddbStatus" runat="server" Caption="Status" Bind="IRailBridge.StatusUOM" />
+<w:DropDownBox id="ddbStatus" runat="server" Caption="Status" Bind="IRailBridge.ServiceStatus" Items="In service,Out of service,Removed" />
 </w:GroupBox>
 
 <w:UserControlContainer id="UserControlContainer2" runat="server" />

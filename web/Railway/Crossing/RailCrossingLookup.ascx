@@ -9,7 +9,7 @@
 <w:EditBox id="EBLocation" runat="server" Caption="Location" Bind="RailCrossing.Location" />
 <w:EditBox id="EBMapNo" runat="server" Caption="Map number" Bind="RailCrossing.MapNumber" />
 <w:EditBox id="EBOwnership" runat="server" Caption="Ownership" Bind="RailCrossing.Ownership" />
-<w:DropDownBox id="ddbStatus" runat="server" Caption="Service status" Bind="RailCrossing.ServiceStatus" />
+<w:DropDownBox id="ddbStatus" runat="server" Caption="Service status" Bind="RailCrossing.ServiceStatus" Items="In service,Out of service,Removed" />
 <w:Label id="Label1" runat="server" Text="Installed between" />
 <w:SearchRange id="SearchRange1" runat="server" Bind="RailCrossing.InstalledDate" />
 </w:GroupBox>

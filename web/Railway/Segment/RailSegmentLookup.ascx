@@ -3,8 +3,8 @@
 <w:EditBox id="EBRailID" runat="server" Caption="Rail ID" Bind="RailSegment.ID" />
 <w:EditBox id="EBSegmentID" runat="server" Caption="Segment ID" Bind="RailSegment.ID2" />
 <w:EditBox id="ebParLineNum" runat="server" Caption="Parallel line number" Bind="RailSegment.ParallelLineNumber" />
-<w:EditBox id="ebRailDesc" runat="server" Caption="Rail description" />
-<w:DropDownBox id="ddbStatus" runat="server" Caption="Status" Bind="RailSegment.Status" />
+<w:EditBox id="ebRailDesc" runat="server" Caption="Rail description" Bind="RailSegment.RailDescription" />
+<w:DropDownBox id="ddbStatus" runat="server" Caption="Status" Bind="RailSegment.ServiceStatus" Items="In service,Out of service,Removed" />
 <asp:Label id="Label1" runat="server" Text="Installed date" />
 <w:SearchRange id="SearchRange1" runat="server" Bind="RailSegment.InstalledDate" />
 <asp:Label id="Label3" runat="server" Text="Expire date" />
@@ -16,7 +16,6 @@
 <w:EditBox id="EBUnitType" runat="server" Caption="Unit type" Bind="RailSegment.UnitType" />
 <w:EditBox id="EBSurfaceType" runat="server" Caption="Surface type" Bind="RailSegment.SurfaceType" />
 <w:EditBox id="EBBaseType" runat="server" Caption="Base type" Bind="RailSegment.BaseType" />
-<w:EditBox id="EBServiceStatus" runat="server" Caption="Service status" Bind="RailSegment.ServiceStatus" />
 <w:EditBox id="EBArea" runat="server" Caption="Area" Bind="RailSegment.Area" />
 </w:GroupBox>
 <w:Grid id="gdSearch" runat="server" Caption="Results" Bind="SearchResults" SelectRule="OpenSelected">

@@ -9,7 +9,7 @@
 <w:EditBox id="EBLocation" runat="server" Caption="Location" Bind="RailStation.Location" />
 <w:EditBox id="EBMapNo" runat="server" Caption="Map number" Bind="RailStation.MapNumber" />
 <w:EditBox id="EBOwnership" runat="server" Caption="Ownership" Bind="RailStation.Ownership" />
-<w:DropDownBox id="ddbStatus" runat="server" Caption="Status" Bind="RailStation.ServiceStatus" />
+<w:DropDownBox id="ddbStatus" runat="server" Caption="Status" Bind="RailStation.ServiceStatus" Items="In service,Out of service,Removed" />
 <w:Label id="Label1" runat="server" Text="Installed between" />
 <w:SearchRange id="SearchRange1" runat="server" Bind="RailStation.InstalledDate" />
 </w:GroupBox>

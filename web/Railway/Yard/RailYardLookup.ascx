@@ -9,7 +9,7 @@
 <w:EditBox id="EBLocation" runat="server" Caption="Location" Bind="RailYard.Location" />
 <w:EditBox id="EBMapNo" runat="server" Caption="Map number" Bind="RailYard.MapNumber" />
 <w:EditBox id="EBOwnership" runat="server" Caption="Ownership" Bind="RailYard.Ownership" />
-<w:DropDownBox id="ddbStatus" runat="server" Caption="Status" Bind="RailYard.ServiceStatus" />
+<w:DropDownBox id="ddbStatus" runat="server" Caption="Status" Bind="RailYard.ServiceStatus" Items="In service,Out of service,Removed" />
 <w:Label id="Label1" runat="server" Text="Installed between" />
 <w:SearchRange id="SearchRange1" runat="server" Bind="RailYard.InstalledDate" />
 </w:GroupBox>
