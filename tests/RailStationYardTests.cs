@@ -146,7 +146,7 @@ namespace Welririx.AssetManagement.Railway.Tests
 		protected override string Folder { get { return "Station"; } }
 		protected override string Links { get { return "RSTNLinkComponents"; } }
 		protected override string[] Codes { get { return new[] { "PLAT", "CANO" }; } }
-		protected override string[] DropDowns { get { return new string[0]; } }
+		protected override string[] DropDowns { get { return new[] { "ddbAreaSizeUnitOfMeasure" }; } }
 	}
 
 	public class RailYardTests : RailAssetTests<RailYardApplet, LookupRailYard, RailYardInfoViewerApplet, RailYard>

@@ -88,6 +88,7 @@ namespace Welririx.AssetManagement.Railway
 			Result result			= Result.Success;
 
 			SetViewTabTitle(GetLocalString("CreateAssetTitle"));
+			result += LoadUOMDropDownBox("ddbAreaSizeUnitOfMeasure","AREA");
 			result = InitialLoad(94);
 
 			return result;

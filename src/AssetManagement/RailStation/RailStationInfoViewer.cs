@@ -88,6 +88,7 @@ namespace Welririx.AssetManagement.Railway
 		protected override Result InitialLoad()
 		{
 			Result result = Result.Success;
+			result += LoadUOMDropDownBox("ddbAreaSizeUnitOfMeasure","AREA");
 
 			TabPane tpViewer  = (TabPane) this.FindControl("TPViewer");
 
