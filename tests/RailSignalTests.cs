@@ -142,8 +142,11 @@ namespace Welririx.AssetManagement.Railway.Tests
 			var remove = Start<RemoveRailSignalApplet>();
 			Post(remove, "RailSignal.ID", "SG-1", "RailSignal.ExpireDate", "2024-07-01", "RailSignal.ServiceStatus", "Removed");
 			var shown = ShownAfter(remove, "RemoveRule");
-			Assert.Equal(("2024-07-01", "Removed", ""), (shown.ExpireDate, shown.ServiceStatus, shown.Position));
+			Assert.Equal(("2024-07-01", "Removed", "", 0), (shown.ExpireDate, shown.ServiceStatus, shown.Position, shown.AddressKey));
 			Installed("SG-2", "1");
+			Assert.Equal(2, new Welririx.Property.Address().Find(r => true).Count);
+			Assert.True(Load<RailSignal>("SG-1").Install("2024-08-01", "In service", 11, "2").IsSuccess);
+			Assert.Equal("", Load<RailSignal>("SG-1").ExpireDate);
 		}
 
 		[Fact]

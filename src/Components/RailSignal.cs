@@ -43,6 +43,7 @@ namespace Welririx.AssetManagement.Railway
 		{
 			InstalledDate = date;
 			ServiceStatus = serviceStatus;
+			ExpireDate = "";
 			AddressKey = addressKey;
 			Position = position;
 			return Update();

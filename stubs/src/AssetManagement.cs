@@ -163,12 +163,13 @@ namespace Welririx.AssetManagement
 		public ComponentCollection RYRDLinkComponents { get { return Collection("RYRDLinkComponents", Railway + "RYRDLinkComponent", "AssetKey"); } }
 		public ComponentCollection RSEGLinkComponents { get { return Collection("RSEGLinkComponents", Railway + "RSEGLinkComponent", "AssetKey"); } }
 
-		/// <summary>Stores the asset's address and finds (or adds) its parcel by the parcel ID.</summary>
+		/// <summary>Stores the asset's address (a new empty one is not stored) and finds (or adds) its parcel by the parcel ID.</summary>
 		protected override void BeforeSave()
 		{
 			if (GetType() != typeof(Asset)) Set("Moniker", GetType().FullName);
 			Address a = Address;
-			if (Store.IsEmpty(a.KeyValue)) a.Add(); else a.Update();
+			if (!Store.IsEmpty(a.KeyValue)) a.Update();
+			else if (a.Fields().Values.Any(v => !Store.IsEmpty(v))) a.Add();
 			Set("AddressKey", a.KeyValue);
 			Parcel p = Parcel;
 			if (Store.IsEmpty(p.KeyValue) && p.ParcelID.Length > 0 && p.Load().IsNoDataFound) p.Add();
