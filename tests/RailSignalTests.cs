@@ -105,6 +105,33 @@ namespace Welririx.AssetManagement.Railway.Tests
 		}
 
 		[Fact]
+		public void ChoosingAStoredAddressRunsTheViewersRuleAndUpdateStoresTheSignalThere()
+		{
+			var viewer = Start<RailSignalInfoViewerApplet>(Create("SG-1", "Home signal").AssetKey);
+			var position = new EditBox { ID = "EBPosition", Bind = "RailSignal.Position" };
+			viewer.Page = new ShownPage { Applet = viewer };
+			viewer.Page.Controls.Add(position);
+			var pick = new Welririx.Property.AddressControl { ID = "uccAddress", Bind = "RailSignal.Address", Rule = ViewAttribute("Signal/RailSignalInfoViewer.aspx", "uccAddress", "Rule") };
+			viewer.VContext.ControlValues["uccAddress"] = "11";
+			string arg = "";
+			Assert.Null(pick.PrepareEvent("@pick", ref arg, viewer));
+			((ShownPage)viewer.Page).Show();
+			Assert.True(position.Required);
+			Assert.Empty(viewer.Messages);
+
+			Post(viewer, "RailSignal.Position", "1");
+			Rule(viewer, "PreUpdateRule");
+			Rule(viewer, "OnAssetLocationInfoPopupYes");
+			Assert.Equal((11, "1"), (Load<RailSignal>("SG-1").AddressKey, Load<RailSignal>("SG-1").Position));
+		}
+
+		/// <summary>A page whose commands run as it would render.</summary>
+		class ShownPage : Page
+		{
+			public void Show() { OnPreRender(System.EventArgs.Empty); }
+		}
+
+		[Fact]
 		public void InstallPutsTheSignalAtAPositionOfAnAddress()
 		{
 			Create("SG-1", "Home signal");

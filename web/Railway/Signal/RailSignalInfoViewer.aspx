@@ -4,8 +4,7 @@
 <w:GroupBox id="GroupBox1" runat="server">
 <w:EditBox id="EBAssetDescription" runat="server" Caption="Description" Bind="RailSignal.Description" />
 <w:EditBox id="EBUnitID" runat="server" Caption="ID" Bind="RailSignal.ID" Required="true" />
-<p:AddressControl id="uccAddress" runat="server" Bind="RailSignal.Address" />
-<w:EditBox id="EBAddressKey" runat="server" Caption="Address key" Bind="RailSignal.AddressKey" />
+<p:AddressControl id="uccAddress" runat="server" Bind="RailSignal.Address" Rule="OnAddressPopupClosed" />
 <w:EditBox id="EBPosition" runat="server" Caption="Position" Bind="RailSignal.Position" />
 </w:GroupBox>
 <w:TabPane id="TPViewer" runat="server">
