@@ -1,5 +1,8 @@
+using System;
 using System.Collections.Specialized;
+using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.UI.Web;
@@ -80,6 +83,13 @@ namespace Welririx.AssetManagement.Railway.Tests
 			var form = new NameValueCollection { { "__evt", evt } };
 			for (int i = 0; i < idAndValue.Length; i += 2) form[idAndValue[i]] = idAndValue[i + 1];
 			page.ProcessPost(form);
+		}
+
+		/// <summary>An attribute a view under web/Railway gives a control, as the host's page reads it.</summary>
+		protected static string ViewAttribute(string view, string id, string attribute = "Bind")
+		{
+			string text = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../web/Railway", view));
+			return Regex.Match(text, "id=\"" + id + "\"[^>]*" + attribute + "=\"([^\"]*)\"").Groups[1].Value;
 		}
 
 		protected static T Load<T>(string id) where T : Asset, new()

@@ -105,6 +105,33 @@ namespace Welririx.AssetManagement.Railway.Tests
 		}
 
 		[Fact]
+		public void ChoosingAStoredAddressRunsTheViewersRuleAndUpdateStoresTheSignalThere()
+		{
+			var viewer = Start<RailSignalInfoViewerApplet>(Create("SG-1", "Home signal").AssetKey);
+			var position = new EditBox { ID = "EBPosition", Bind = "RailSignal.Position" };
+			viewer.Page = new ShownPage { Applet = viewer };
+			viewer.Page.Controls.Add(position);
+			var pick = new Welririx.Property.AddressControl { ID = "uccAddress", Bind = "RailSignal.Address", Rule = ViewAttribute("Signal/RailSignalInfoViewer.aspx", "uccAddress", "Rule") };
+			viewer.VContext.ControlValues["uccAddress"] = "11";
+			string arg = "";
+			Assert.Null(pick.PrepareEvent("@pick", ref arg, viewer));
+			((ShownPage)viewer.Page).Show();
+			Assert.True(position.Required);
+			Assert.Empty(viewer.Messages);
+
+			Post(viewer, "RailSignal.Position", "1");
+			Rule(viewer, "PreUpdateRule");
+			Rule(viewer, "OnAssetLocationInfoPopupYes");
+			Assert.Equal((11, "1"), (Load<RailSignal>("SG-1").AddressKey, Load<RailSignal>("SG-1").Position));
+		}
+
+		/// <summary>A page whose commands run as it would render.</summary>
+		class ShownPage : Page
+		{
+			public void Show() { OnPreRender(System.EventArgs.Empty); }
+		}
+
+		[Fact]
 		public void InstallPutsTheSignalAtAPositionOfAnAddress()
 		{
 			Create("SG-1", "Home signal");
@@ -142,8 +169,11 @@ namespace Welririx.AssetManagement.Railway.Tests
 			var remove = Start<RemoveRailSignalApplet>();
 			Post(remove, "RailSignal.ID", "SG-1", "RailSignal.ExpireDate", "2024-07-01", "RailSignal.ServiceStatus", "Removed");
 			var shown = ShownAfter(remove, "RemoveRule");
-			Assert.Equal(("2024-07-01", "Removed", ""), (shown.ExpireDate, shown.ServiceStatus, shown.Position));
+			Assert.Equal(("2024-07-01", "Removed", "", 0), (shown.ExpireDate, shown.ServiceStatus, shown.Position, shown.AddressKey));
 			Installed("SG-2", "1");
+			Assert.Equal(2, new Welririx.Property.Address().Find(r => true).Count);
+			Assert.True(Load<RailSignal>("SG-1").Install("2024-08-01", "In service", 11, "2").IsSuccess);
+			Assert.Equal("", Load<RailSignal>("SG-1").ExpireDate);
 		}
 
 		[Fact]
