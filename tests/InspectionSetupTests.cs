@@ -1,5 +1,6 @@
 using System.Linq;
 using Welririx.Core.Business;
+using Welririx.UI.Web.Controls;
 using Xunit;
 
 namespace Welririx.AssetManagement.Railway.Tests
@@ -59,6 +60,21 @@ namespace Welririx.AssetManagement.Railway.Tests
 
 			SelectRow(setup, "gdTypes", "DeleteType", a);
 			Assert.Empty(new RBRServiceInspectionTypeIndex().Find(r => true));
+		}
+
+		[Fact]
+		public void AnEditedTypeKeepsItsCode()
+		{
+			var setup = Start<XINGInspectionTypeApplet>();
+			AddRow(setup, "gdTypes", "AddType", "Code", "VIS");
+			var form = Start<XINGServInspTypeDetailApplet>(setup.Types.Single().KeyValue);
+			form.Page.Applet = form;
+			form.Page.Controls.Add(new EditBox { ID = "ebCode", Bind = "InspType.Code", Required = true });
+			Post(form, "InspType.Code", "");
+			Rule(form, "Save");
+
+			Assert.Equal("VIS", setup.Types.Single()["Code"]);
+			Assert.Equal("Required.", form.ValidationMessages["ebCode"]);
 		}
 	}
 }

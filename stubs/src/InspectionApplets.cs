@@ -304,7 +304,9 @@ namespace Welririx.AssetManagement
 
 		public Result Save()
 		{
-			Result retval = ((Component)CompList.GetByID(FormId)).Update();
+			Result retval = Result.Success;
+			if (!ValidatePageControls()) return retval;
+			retval = ((Component)CompList.GetByID(FormId)).Update();
 			if (retval.IsSuccess) return CloseApplet();
 			return retval;
 		}
