@@ -76,5 +76,19 @@ namespace Welririx.AssetManagement.Railway.Tests
 			Assert.Equal("VIS", setup.Types.Single()["Code"]);
 			Assert.Equal("Required.", form.ValidationMessages["ebCode"]);
 		}
+
+		[Fact]
+		public void ChoosingATypeFromTheListDropsTheChosenObservation()
+		{
+			var setup = Start<RBRInspectionTypeApplet>();
+			AddRow(setup, "gdTypes", "AddType", "Code", "A");
+			SelectRow(setup, "gdTypes", "SelectType", setup.Types.Single());
+			AddRow(Start<RBRServiceInspTypeObsInfoApplet>(setup.Types.Single().KeyValue), "gdList", "AddRow", "ObservationCode", "CRK");
+			SelectRow(setup, "gdObservations", "SelectObservation", setup.Observations.Single());
+			Rule(setup, "OpenTypeList");
+			SelectRow(Next(), "gdList", "OpenRow", setup.Types.Single());
+
+			Assert.Null(((Component)setup.CompList.GetByID("ServInspTypeObs")).KeyValue);
+		}
 	}
 }

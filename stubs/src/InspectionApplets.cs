@@ -263,6 +263,7 @@ namespace Welririx.AssetManagement
 			var row = info != null && info.Length > 0 ? info[0] as Component : null;
 			if (row == null) return Result.Success;
 			CurrentType.KeyValue = row.KeyValue;
+			((Component)CompList.GetByID("ServInspTypeObs")).Clear();
 			return CurrentType.LoadByKey();
 		}
 	}
