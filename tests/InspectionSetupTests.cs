@@ -78,6 +78,31 @@ namespace Welririx.AssetManagement.Railway.Tests
 		}
 
 		[Fact]
+		public void ANewDetailPageFromAnObservationIsLinkedAndListedForItsPrefixOnly()
+		{
+			var setup = Start<XINGInspectionTypeApplet>();
+			AddRow(setup, "gdTypes", "AddType", "Code", "VIS");
+			var type = (ServiceInspectionType)setup.Types.Single();
+			var observations = Start<XINGServiceInspTypeObsInfoApplet>(type.KeyValue);
+			AddRow(observations, "gdList", "AddRow", "ObservationCode", "CRK");
+			SelectRow(observations, "gdList", "OpenRow", observations.Rows.Single());
+			Rule(Next(), "CancelSearch");
+			var create = Next();
+			Post(create, "ServiceInspDetail.Code", "GAUGE");
+			Rule(create, "Save");
+
+			var detail = ((ServiceInspectionTypeDetail)type.Details[0]).Detail;
+			Assert.Equal("GAUGE", detail["Code"]);
+			Assert.Equal(detail.KeyValue, observations.Rows.Single()["DetailKey"]);
+			var crossings = Start<XINGServiceDetailPageSelectApplet>();
+			var bridges = Start<RBRServiceDetailPageSelectApplet>();
+			Rule(crossings, "PerformSearch");
+			Rule(bridges, "PerformSearch");
+			Assert.Single(crossings.SearchResults);
+			Assert.Empty(bridges.SearchResults);
+		}
+
+		[Fact]
 		public void ChoosingATypeFromTheListDropsTheChosenObservation()
 		{
 			var setup = Start<RBRInspectionTypeApplet>();

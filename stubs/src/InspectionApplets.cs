@@ -406,7 +406,7 @@ namespace Welririx.AssetManagement
 			var current = (Component)CompList.GetByID(m_CL_OBSERVATION);
 			current.KeyValue = row.KeyValue;
 			current.LoadByKey();
-			return CallChildApplet(m_APP_SERVDETAILPOP, DetailChosen, row.KeyValue);
+			return CallChildApplet(m_APP_SERVDETAILPOP, DetailChosen, ParentKey);
 		}
 
 		/// <summary>Gives the observation the detail page chosen for it.</summary>
@@ -521,15 +521,19 @@ namespace Welririx.AssetManagement
 			return CallChildApplet(m_APP_SERVINSPDETAILPAGESEL, Chosen);
 		}
 
-		public Result InitView(object obsKey)
+		object m_TypeKey;
+
+		/// <summary>A new detail page made here is stored for the inspection type.</summary>
+		public Result InitView(object typeKey)
 		{
+			m_TypeKey = typeKey;
 			return InitView();
 		}
 
 		Result Chosen(params object[] info)
 		{
 			var state = info != null && info.Length > 0 ? info[0] as GridState : null;
-			if (state == null || state.SelectedRows.Count == 0) return CallChildApplet(m_APP_SERVINSPCREATEDETAIL, Done, (object)null);
+			if (state == null || state.SelectedRows.Count == 0) return CallChildApplet(m_APP_SERVINSPCREATEDETAIL, Done, m_TypeKey);
 			var detail = (Component)NewComponent(m_MON_SERVINSPDETAIL);
 			detail.KeyValue = ((Component)state.SelectedRows[0].Component).KeyValue;
 			detail.LoadByKey();

@@ -99,10 +99,11 @@ namespace Welririx.AssetManagement
 		public string ComponentType { get { return Text("ComponentType"); } set { Set("ComponentType", value); } }
 	}
 
-	/// <summary>A detail page an inspection can carry.</summary>
+	/// <summary>A detail page an inspection can carry; each prefix keeps its pages in a table of its own.</summary>
 	public class ServiceInspectionDetail : InspectionComponent
 	{
 		protected override string Kind { get { return "ServiceInspectionDetail"; } }
+		protected override string TableName { get { return GetType().Name; } }
 		protected override string KeyName { get { return "DetailKey"; } }
 
 		public string Code { get { return Text("Code"); } set { Set("Code", value); } }
