@@ -1,5 +1,6 @@
 using System.Linq;
 using Welririx.Core.Business;
+using Welririx.UI.Web.Controls;
 using Xunit;
 
 namespace Welririx.AssetManagement.Railway.Tests
@@ -59,6 +60,60 @@ namespace Welririx.AssetManagement.Railway.Tests
 
 			SelectRow(setup, "gdTypes", "DeleteType", a);
 			Assert.Empty(new RBRServiceInspectionTypeIndex().Find(r => true));
+		}
+
+		[Fact]
+		public void AnEditedTypeKeepsItsCode()
+		{
+			var setup = Start<XINGInspectionTypeApplet>();
+			AddRow(setup, "gdTypes", "AddType", "Code", "VIS");
+			var form = Start<XINGServInspTypeDetailApplet>(setup.Types.Single().KeyValue);
+			form.Page.Applet = form;
+			form.Page.Controls.Add(new EditBox { ID = "ebCode", Bind = "InspType.Code", Required = true });
+			Post(form, "InspType.Code", "");
+			Rule(form, "Save");
+
+			Assert.Equal("VIS", setup.Types.Single()["Code"]);
+			Assert.Equal("Required.", form.ValidationMessages["ebCode"]);
+		}
+
+		[Fact]
+		public void ANewDetailPageFromAnObservationIsLinkedAndListedForItsPrefixOnly()
+		{
+			var setup = Start<XINGInspectionTypeApplet>();
+			AddRow(setup, "gdTypes", "AddType", "Code", "VIS");
+			var type = (ServiceInspectionType)setup.Types.Single();
+			var observations = Start<XINGServiceInspTypeObsInfoApplet>(type.KeyValue);
+			AddRow(observations, "gdList", "AddRow", "ObservationCode", "CRK");
+			SelectRow(observations, "gdList", "OpenRow", observations.Rows.Single());
+			Rule(Next(), "CancelSearch");
+			var create = Next();
+			Post(create, "ServiceInspDetail.Code", "GAUGE");
+			Rule(create, "Save");
+
+			var detail = ((ServiceInspectionTypeDetail)type.Details[0]).Detail;
+			Assert.Equal("GAUGE", detail["Code"]);
+			Assert.Equal(detail.KeyValue, observations.Rows.Single()["DetailKey"]);
+			var crossings = Start<XINGServiceDetailPageSelectApplet>();
+			var bridges = Start<RBRServiceDetailPageSelectApplet>();
+			Rule(crossings, "PerformSearch");
+			Rule(bridges, "PerformSearch");
+			Assert.Single(crossings.SearchResults);
+			Assert.Empty(bridges.SearchResults);
+		}
+
+		[Fact]
+		public void ChoosingATypeFromTheListDropsTheChosenObservation()
+		{
+			var setup = Start<RBRInspectionTypeApplet>();
+			AddRow(setup, "gdTypes", "AddType", "Code", "A");
+			SelectRow(setup, "gdTypes", "SelectType", setup.Types.Single());
+			AddRow(Start<RBRServiceInspTypeObsInfoApplet>(setup.Types.Single().KeyValue), "gdList", "AddRow", "ObservationCode", "CRK");
+			SelectRow(setup, "gdObservations", "SelectObservation", setup.Observations.Single());
+			Rule(setup, "OpenTypeList");
+			SelectRow(Next(), "gdList", "OpenRow", setup.Types.Single());
+
+			Assert.Null(((Component)setup.CompList.GetByID("ServInspTypeObs")).KeyValue);
 		}
 	}
 }
