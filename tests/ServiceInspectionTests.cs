@@ -130,6 +130,16 @@ namespace Welririx.AssetManagement.Railway.Tests
 		}
 
 		[Fact]
+		public void AnEmptyNumberFieldAddsNoCondition()
+		{
+			new RBRServiceInspection { InspectionNumber = 1296, AssetType = 120 }.Add();
+			var lookup = Start<RBRLookupServiceInspApplet>();
+			Post(lookup, "ServiceInsp.InspectionNumber", "");
+			Rule(lookup, "PerformSearch");
+			Assert.Single(lookup.SearchResults);
+		}
+
+		[Fact]
 		public void UpdateStoresTheChangesAndAddsObservations()
 		{
 			var update = Start<RBRUpdateServiceInspApplet>(Inspect("2026-12-01"));

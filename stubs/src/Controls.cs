@@ -209,6 +209,7 @@ namespace Welririx.UI.Web.Controls
 
 		protected static string Format(object v)
 		{
+			if (v is int && (int)v == 0) return "";
 			if (v is DateTime) return ((DateTime)v) == DateTime.MinValue ? "" : ((DateTime)v).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
 			return Convert.ToString(v, CultureInfo.InvariantCulture) ?? "";
 		}

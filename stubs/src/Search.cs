@@ -123,7 +123,7 @@ namespace Welririx.UI.Web
 			var wheres = new DBOperativeCollection();
 			var search = CompList.GetByID(m_BIND) as Component;
 			if (search == null) return wheres;
-			foreach (var f in search.Fields())
+			foreach (var f in search.Fields().Where(f => !Store.IsEmpty(f.Value)))
 				wheres.Add(new IDOperativeByCommonID("", m_BIND + "." + f.Key, ComparisonOperator.Like, f.Value));
 			return wheres;
 		}
