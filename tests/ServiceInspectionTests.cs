@@ -143,6 +143,8 @@ namespace Welririx.AssetManagement.Railway.Tests
 		public void UpdateStoresTheChangesAndAddsObservations()
 		{
 			var update = Start<RBRUpdateServiceInspApplet>(Inspect("2026-12-01"));
+			update.RunInitialLoad();
+			Assert.Equal(new[] { 4, 4 }, new[] { "ddbLengthUOM", "ddbWidthUOM" }.Select(d => update.DropDownItems[d].Count));
 			Post(update, "ServiceInsp.Crew", "Team A");
 			Rule(update, "SaveInspection");
 			Rule(update, "AddObservation");

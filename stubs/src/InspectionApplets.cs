@@ -977,9 +977,10 @@ namespace Welririx.AssetManagement
 		/// <summary>Shows the first tab of the inspection's tabs.</summary>
 		protected override Result InitialLoad()
 		{
+			Result retval = LoadUOMDropDownBox("ddbLengthUOM", "LENGTH") + LoadUOMDropDownBox("ddbWidthUOM", "LENGTH");
 			var pane = Welririx.UI.Web.Controls.Page.Descendants(Page).OfType<TabPane>().FirstOrDefault();
 			TabPage first = pane == null ? null : pane.Tabs.FirstOrDefault();
-			return first == null ? Result.Success : RunRule(first.Method, pane.ID, first.ID);
+			return first == null ? retval : retval + RunRule(first.Method, pane.ID, first.ID);
 		}
 
 		/// <summary>Gives the inspection an index-history row for each index its type has gained since.</summary>
