@@ -140,6 +140,21 @@ namespace Welririx.AssetManagement.Railway.Tests
 		}
 
 		[Fact]
+		public void InspectsTheRailSignsOfTheReferenceData()
+		{
+			Assert.NotNull(Load<RailSign>("SIGN-2"));
+			new RSGNServiceInspectionType { Code = "SGN", AssetType = (int)GenericAsset.SIGN }.Add();
+			var create = Start<RSGNCreateServiceInspApplet>();
+			Post(create, "ServiceInsp.AssetID", "SIGN-1", "ServiceInsp.InspectionTypeCode", "SGN");
+			Rule(create, "SelectInspectionType");
+			Rule(create, "Save");
+			Assert.IsType<RSGNUpdateServiceInspApplet>(Next());
+			var lookup = Start<RSGNLookupServiceInspApplet>();
+			Rule(lookup, "PerformSearch");
+			Assert.Single(lookup.SearchResults);
+		}
+
+		[Fact]
 		public void UpdateStoresTheChangesAndAddsObservations()
 		{
 			var update = Start<RBRUpdateServiceInspApplet>(Inspect("2026-12-01"));
