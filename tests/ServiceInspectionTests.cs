@@ -130,9 +130,36 @@ namespace Welririx.AssetManagement.Railway.Tests
 		}
 
 		[Fact]
+		public void AnEmptyNumberFieldAddsNoCondition()
+		{
+			new RBRServiceInspection { InspectionNumber = 1296, AssetType = 120 }.Add();
+			var lookup = Start<RBRLookupServiceInspApplet>();
+			Post(lookup, "ServiceInsp.InspectionNumber", "");
+			Rule(lookup, "PerformSearch");
+			Assert.Single(lookup.SearchResults);
+		}
+
+		[Fact]
+		public void InspectsTheRailSignsOfTheReferenceData()
+		{
+			Assert.NotNull(Load<RailSign>("SIGN-2"));
+			new RSGNServiceInspectionType { Code = "SGN", AssetType = (int)GenericAsset.SIGN }.Add();
+			var create = Start<RSGNCreateServiceInspApplet>();
+			Post(create, "ServiceInsp.AssetID", "SIGN-1", "ServiceInsp.InspectionTypeCode", "SGN");
+			Rule(create, "SelectInspectionType");
+			Rule(create, "Save");
+			Assert.IsType<RSGNUpdateServiceInspApplet>(Next());
+			var lookup = Start<RSGNLookupServiceInspApplet>();
+			Rule(lookup, "PerformSearch");
+			Assert.Single(lookup.SearchResults);
+		}
+
+		[Fact]
 		public void UpdateStoresTheChangesAndAddsObservations()
 		{
 			var update = Start<RBRUpdateServiceInspApplet>(Inspect("2026-12-01"));
+			update.RunInitialLoad();
+			Assert.Equal(new[] { 4, 4 }, new[] { "ddbLengthUOM", "ddbWidthUOM" }.Select(d => update.DropDownItems[d].Count));
 			Post(update, "ServiceInsp.Crew", "Team A");
 			Rule(update, "SaveInspection");
 			Rule(update, "AddObservation");
