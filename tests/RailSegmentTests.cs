@@ -85,6 +85,13 @@ namespace Welririx.AssetManagement.Railway.Tests
 			Assert.True(GridRule(popup, "OnRailDel", delete).IsSuccess);
 			Rule(popup, "PerformSearch");
 			Assert.Equal("R1", ((IRail)popup.SearchResults.Single()).ID);
+
+			// A database numbers its first rail 1: that rail is deleted too.
+			Assert.True(new Rail { RailKey = 1, ID = "R0", Description = "First rail" }.Add().IsSuccess);
+			var first = new GridState("SearchResults");
+			first.DeletedKeys.Add(1);
+			Assert.True(GridRule(popup, "OnRailDel", first).IsSuccess);
+			Assert.True(new Rail { RailKey = 1 }.LoadByKey().IsNoDataFound);
 		}
 
 		[Fact]

@@ -59,7 +59,7 @@ namespace Welririx.AssetManagement.Railway
 				oRSTNLinkComponent.ComponentType.Code = oSrcComp.ComponentType.Code;
 				result += oDestAsset.RSTNLinkComponents.Add(oRSTNLinkComponent);
 			}
-			result = base.DuplicateCollections(oDestAsset, oSrcAsset);		
+			result += base.DuplicateCollections(oDestAsset, oSrcAsset);		
 			return result;
 		}
 
@@ -89,7 +89,7 @@ namespace Welririx.AssetManagement.Railway
 
 			SetViewTabTitle(GetLocalString("CreateAssetTitle"));
 			result += LoadUOMDropDownBox("ddbAreaSizeUnitOfMeasure","AREA");
-			result = InitialLoad(94);
+			result += InitialLoad(94);
 
 			return result;
 		}

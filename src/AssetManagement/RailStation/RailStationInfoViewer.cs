@@ -102,7 +102,7 @@ namespace Welririx.AssetManagement.Railway
 					switch (functionName)
 					{
 						case "Rule_swpLocation":	      
-							result = tpChild.LoadContent(this.PagePath + "/Station/RSTNViewer_Location.ascx");
+							result += tpChild.LoadContent(this.PagePath + "/Station/RSTNViewer_Location.ascx");
 							break;						
 					}
 				}
@@ -208,7 +208,7 @@ namespace Welririx.AssetManagement.Railway
 
 					if (result.IsSuccess)
 					{
-						gridState.Refresh(true);
+						result = gridState.Refresh(true);
 					}
 				}
 				else

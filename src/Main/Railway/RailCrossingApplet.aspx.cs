@@ -81,7 +81,7 @@ namespace Welririx.AssetManagement.Railway
 
             result += LoadUOMDropDownBox("ddbAreaSizeUnitOfMeasure", "AREA");
 
-            result = base.InitialLoad(91);
+            result += base.InitialLoad(91);
             return result;
         }
 

@@ -41,7 +41,7 @@ namespace Welririx.AssetManagement.Railway
                 retval += oDestAsset.RBRLinkComponents.Add(oComp);
             }
            
-            retval = base.DuplicateCollections(oDestAsset, oSrcAsset);
+            retval += base.DuplicateCollections(oDestAsset, oSrcAsset);
 
             return retval;
             

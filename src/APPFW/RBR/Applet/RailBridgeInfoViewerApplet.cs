@@ -230,7 +230,7 @@ namespace Welririx.AssetManagement.Railway
                     // Inform the Grid that it needs to refresh.
                     if (retval.IsSuccess)
                     {
-                        gridState.Refresh(true);
+                        retval = gridState.Refresh(true);
                     }
                 }
                 else

@@ -67,7 +67,7 @@ namespace Welririx.AssetManagement.Railway {
                     if (assetloc != null) {
                         assetloc.Address.AddressKey = asset.Address.AddressKey;
                         assetloc.AssetType.AssetType = asset.AssetType.AssetType;
-                        result = assetloc.Load();
+                        result += assetloc.Load();
                     }
                 }
                 if (result.IsSuccess) {

@@ -210,7 +210,7 @@ namespace Welririx.AssetManagement.Railway
 		public Result OnRailDel()
 		{
 			Result	res = Result.Success;
-			int RailKey = 1;
+			int RailKey = 0;
 			
 			//Get the Rail Component
 			IRail rail = (IRail)NewComponent("Welririx.AssetManagement.Railway.Rail");
@@ -227,7 +227,7 @@ namespace Welririx.AssetManagement.Railway
 							RailKey = (int) gs.DeletedKeys[0];
 				}
 
-				if (RailKey > 1)
+				if (RailKey > 0)
 				{
 					rail.RailKey = RailKey;
 	
@@ -243,9 +243,9 @@ namespace Welririx.AssetManagement.Railway
 								res += rail.Delete();				
 				    
 								if (res.IsSuccess)
-									rail.CommitTransaction();
+									res += rail.CommitTransaction();
 								else
-									rail.RollBackTransaction();
+									res += rail.RollBackTransaction();
 							}
 						}
 					}

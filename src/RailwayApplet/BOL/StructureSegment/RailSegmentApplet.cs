@@ -80,7 +80,7 @@ namespace Welririx.AssetManagement.Railway
 				oComp.ComponentType.Code = oSrcComp.ComponentType.Code;
 				res += oDestAsset.RSEGLinkComponents.Add(oComp);
 			}
-			res = base.DuplicateCollections(oDestAsset, oSrcAsset);
+			res += base.DuplicateCollections(oDestAsset, oSrcAsset);
 	
 			return res;
 		}

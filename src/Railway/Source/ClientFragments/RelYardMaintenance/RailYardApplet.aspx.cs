@@ -51,7 +51,7 @@ namespace Welririx.AssetManagement.Railway
 				result += oDestAsset.RYRDLinkComponents.Add(lcNew);
 			}
 
-			result = base.DuplicateCollections (oDestAsset, oSrcAsset);
+			result += base.DuplicateCollections (oDestAsset, oSrcAsset);
 
 			return result;
 		}
@@ -81,7 +81,7 @@ namespace Welririx.AssetManagement.Railway
 
 			result += LoadUOMDropDownBox("ddbAreaSizeUnitOfMeasure","AREA");
 
-			result = base.InitialLoad(95);
+			result += base.InitialLoad(95);
 
 			return result;
 		}							

@@ -185,7 +185,7 @@ namespace Welririx.AssetManagement.Railway
 					}
 
 					if(result.IsSuccess)
-						gdState.Refresh(true);
+						result = gdState.Refresh(true);
 				}
 				else
 				{

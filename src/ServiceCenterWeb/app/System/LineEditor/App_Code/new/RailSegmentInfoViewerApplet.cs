@@ -199,7 +199,7 @@ namespace Welririx.AssetManagement.Railway {
 						}
 					}
 					if (res.IsSuccess)
-						gState.Refresh(true);
+						res = gState.Refresh(true);
 				}
 				else {
 					res = new Result(30136L,ResultSeverity.RunTimeError,
