@@ -154,19 +154,19 @@ namespace Welririx.AssetManagement.Railway
 
 			if(gridState != null)
 			{
-				ComponentCollection component = GetComponentProperty(gridState.Bind) as ComponentCollection;
-				if(component != null)
+				ComponentCollection collection = GetComponentProperty(gridState.Bind) as ComponentCollection;
+				if(collection != null)
 				{
 					object key			= gridState.DeletedKeys[0];
 					IRSTNLinkComponent roRSTNLinkComponent;
 
-					foreach(IComponent item in component)
+					foreach(IComponent item in collection)
 					{
 						roRSTNLinkComponent = item as IRSTNLinkComponent;
 
 						if(roRSTNLinkComponent.ComponentType.Code == key.ToString())
 						{
-							result = component.Remove(item);
+							result = collection.Remove(item);
 							if (result.IsSuccess)
 								break;
 						}

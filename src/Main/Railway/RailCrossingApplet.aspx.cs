@@ -147,16 +147,16 @@ namespace Welririx.AssetManagement.Railway
                                         ReturnToHomePage();
                                     }
 
-                                    int a_lngAssetKey = crossing.AssetKey;
+                                    int assetKey = crossing.AssetKey;
                                     string unitID = crossing.ID;
                                     string message = "";
                                     result += LoadLocalString(ref message, "SuccessAdded");
 
                                     CallChildApplet(
                                     	typeof (Welririx.AssetManagement.AssetManagementStatusApplet).ToString(),
-                                        null, true, a_lngAssetKey, message, unitID, 
+                                        null, true, assetKey, message, unitID, 
                                         typeof (Welririx.AssetManagement.Railway.RailCrossingInfoViewerApplet).ToString(),
-                                        a_lngAssetKey);
+                                        assetKey);
                                     this.IsClean = true;
                                 }
                             }

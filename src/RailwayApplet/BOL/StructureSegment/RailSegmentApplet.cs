@@ -261,13 +261,13 @@ namespace Welririx.AssetManagement.Railway
 
 				if (cc != null)
 				{
-					object oDeleteUsgCode = gsSource.DeletedKeys[0];
+					object oDeletedComponentType = gsSource.DeletedKeys[0];
 					IRSEGLinkComponent aComp = null;
 
 					foreach (IComponent oComp in cc)
 					{
 						aComp = oComp as IRSEGLinkComponent;
-						if (aComp.ComponentType.Code == oDeleteUsgCode.ToString())
+						if (aComp.ComponentType.Code == oDeletedComponentType.ToString())
 						{
 							res = cc.Remove(oComp);
 							if (res.IsSuccess)

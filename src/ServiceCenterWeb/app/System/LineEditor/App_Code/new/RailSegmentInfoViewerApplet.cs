@@ -63,15 +63,15 @@ namespace Welririx.AssetManagement.Railway {
 				InitInfoViewer(objKey,m_ASSET);
 
 			    //fetch RailSegment
-				int k = Converter.CastToInt(objKey);
-				IRailSegment assettype = (IRailSegment)CompList.GetByID(m_ASSET);
-				assettype.AssetKey = k;
-				res = assettype.LoadByKey();
+				int assetKey = Converter.CastToInt(objKey);
+				IRailSegment segment = (IRailSegment)CompList.GetByID(m_ASSET);
+				segment.AssetKey = assetKey;
+				res = segment.LoadByKey();
            
                 //fetch Rail
 				IRail rail = (IRail)CompList.GetByID("Rail");
 				if (rail != null) {
-					rail.ID = assettype.ID;
+					rail.ID = segment.ID;
 					res += rail.LoadByID();
 				}
 
@@ -102,9 +102,9 @@ namespace Welririx.AssetManagement.Railway {
 				}
 			}
 			IRailSegment
-				a = (IRailSegment)CompList.GetByID(m_ASSET);
-			if (a != null) {
-				res += InitialLoad(a.AssetKey, (int)AssetType.RailSegment);
+				segment = (IRailSegment)CompList.GetByID(m_ASSET);
+			if (segment != null) {
+				res += InitialLoad(segment.AssetKey, (int)AssetType.RailSegment);
 			}
 			return res;
 		}
@@ -136,19 +136,19 @@ namespace Welririx.AssetManagement.Railway {
 			//via infoviewer from rail query.
 			//1. if the rail ID does not exist, prompt message
 			IRailSegment
-				a = (IRailSegment)CompList.GetByID(m_ASSET);
-			if (a != null) {
+				segment = (IRailSegment)CompList.GetByID(m_ASSET);
+			if (segment != null) {
 				IRail
 					rail = (IRail)CompList.GetByID("Rail");
 				if (rail != null) {
-					rail.ID = a.ID;
+					rail.ID = segment.ID;
 					res = rail.LoadByID();
 					if (res.IsNoDataFound) {
 						string message = "";
 						res += LoadLocalString(ref message, "RailIDNotExist");
 						SetValidationMessage("EBRailID", message);
 					} 
-					else if (IsDuplicateID((IComponent)a)) {
+					else if (IsDuplicateID(segment)) {
 						res = Result.Success;
 						string message = "";
 						res += LoadLocalString(ref message, "IDExists");
@@ -171,8 +171,8 @@ namespace Welririx.AssetManagement.Railway {
 				if (col != null) {
 					object key = gState.DeletedKeys[0];
 					foreach (IComponent comp in col) {
-						IRSEGLinkComponent  rg = comp as IRSEGLinkComponent;
-						if (rg.ComponentType.Code == key.ToString()) {
+						IRSEGLinkComponent linkComponent = comp as IRSEGLinkComponent;
+						if (linkComponent.ComponentType.Code == key.ToString()) {
 							res = col.Remove(comp);
 							if (res.IsSuccess)
 								break;
@@ -219,10 +219,10 @@ namespace Welririx.AssetManagement.Railway {
 			Result res = Result.Success;
 			res = base.InfoNextButtonClicked(assetviewerparam,windowClosed);
 			if (res.IsSuccess) {
-				IRailSegment assettype = (IRailSegment)CompList.GetByID(m_ASSET);
+				IRailSegment segment = (IRailSegment)CompList.GetByID(m_ASSET);
 				IRail rail = (IRail)CompList.GetByID("Rail");
-				if (assettype != null && rail != null) {
-					rail.ID = assettype.ID;
+				if (segment != null && rail != null) {
+					rail.ID = segment.ID;
 					res = rail.LoadByID();
 				}
 			}
@@ -233,10 +233,10 @@ namespace Welririx.AssetManagement.Railway {
 			Result res = Result.Success;
 			res = base.InfoPreviousButtonClicked(assetviewerparam,windowClosed);
 			if (res.IsSuccess) {
-				IRailSegment assety = (IRailSegment)CompList.GetByID(m_ASSET);
+				IRailSegment segment = (IRailSegment)CompList.GetByID(m_ASSET);
 				IRail rail = (IRail)CompList.GetByID("Rail");
-				if (assety != null && rail != null) {
-					rail.ID = assety.ID;
+				if (segment != null && rail != null) {
+					rail.ID = segment.ID;
 					res = rail.LoadByID();
 				}
 			}
