@@ -33,9 +33,7 @@ namespace Welririx.AssetManagement.Railway
 
 		override protected Result SetDefaultValues()
 		{
-			Result r = base.SetDefaultValues(m_ASSET);
-
-			return r;
+			return base.SetDefaultValues(m_ASSET);
 		}
 
 		/// <summary> 

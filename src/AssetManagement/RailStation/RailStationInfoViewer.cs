@@ -98,8 +98,7 @@ namespace Welririx.AssetManagement.Railway
 				{
 					tpChild.AppletId = this.VContext.InstanceId;
 
-					string functionName = tpChild.Method;
-					switch (functionName)
+					switch (tpChild.Method)
 					{
 						case "Rule_swpLocation":	      
 							result += tpChild.LoadContent(this.PagePath + "/Station/RSTNViewer_Location.ascx");

@@ -98,7 +98,7 @@ namespace Welririx.AssetManagement.Railway {
 
                 if (tabviewer != null) {
                     foreach (TabPage tabpage in tabviewer.Controls) {
-                        tabpage.AppletId = (int)this.VContext.InstanceId;
+                        tabpage.AppletId = this.VContext.InstanceId;
 
                         switch (tabpage.Method) {
                         //load locations page
@@ -112,8 +112,8 @@ namespace Welririx.AssetManagement.Railway {
                 if (this.Page.ViewPage == "AssetLocationInfoPopup.aspx")
                 {
                     IAssetLocation assetLocationComponent = (IAssetLocation)this.CompList.GetByID("AssetLocation");
-                    assetLocationComponent.Address.AddressKey = (int)railsignalcomponent.Address.AddressKey;
-                    assetLocationComponent.AssetType.AssetType = (int)railsignalcomponent.AssetType.AssetType;
+                    assetLocationComponent.Address.AddressKey = railsignalcomponent.Address.AddressKey;
+                    assetLocationComponent.AssetType.AssetType = railsignalcomponent.AssetType.AssetType;
                     result = assetLocationComponent.Load();
                     if (result.IsNoDataFound)
                         result = assetLocationComponent.Clear();
@@ -269,7 +269,7 @@ namespace Welririx.AssetManagement.Railway {
 
                             IAssetLocation assetLocComponent = (IAssetLocation)this.CompList.GetByID("AssetLocation");
                             assetLocComponent.AssetType.AssetType = railsignalcomponent.AssetType.AssetType;
-                            assetLocComponent.Address.AddressKey = (int)railsignalcomponent.Address.AddressKey;
+                            assetLocComponent.Address.AddressKey = railsignalcomponent.Address.AddressKey;
                             result = assetLocComponent.Load();
 
                             if (result.IsNoDataFound)

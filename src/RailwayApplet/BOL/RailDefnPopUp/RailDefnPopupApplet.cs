@@ -272,7 +272,7 @@ namespace Welririx.AssetManagement.Railway
 			object val = "";	
 			string gridName = "";
 
-			if ((sGridName != null) && (sGridName.Length > 0) && (sGridName != null)) 
+			if ((sGridName != null) && (sGridName.Length > 0)) 
 			{
 				gridName = GetGridName(sGridName);
 

@@ -62,7 +62,7 @@ namespace Welririx.AssetManagement.Railway
         {
             Result retResult = Result.Success;
             SetViewTabTitle(GetLocalString("CreateAssetTitle"));
-            retResult = base.InitialLoad(int.Parse("90"));
+            retResult = base.InitialLoad(90);
 
             if (retResult.IsSuccess)
             {

@@ -96,7 +96,7 @@ namespace Welririx.AssetManagement.Railway
             IRailAppurtenance railAppurtenance = (IRailAppurtenance)CompList.GetByID(m_ASSET);
             if (railAppurtenance != null)
             {
-                retResult += InitialLoad(railAppurtenance.AssetKey, int.Parse("90"));
+                retResult += InitialLoad(railAppurtenance.AssetKey, 90);
             }
 
             return retResult;
