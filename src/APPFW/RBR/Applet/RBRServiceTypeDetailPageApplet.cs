@@ -11,7 +11,7 @@ namespace Welririx.AssetManagement.Railway
         #region Inheritance
         protected override int m_AssetType
         {
-            get { return 120; }
+            get { return (int)Welririx.AssetManagement.Framework.AwType.aw120RailBridge; }
         }
 
         protected override string m_MON_SERVINSPTYPEOBS

@@ -65,7 +65,7 @@ namespace Welririx.AssetManagement.Railway
         {
             Result retval = Result.Success;
             SetViewTabTitle(GetLocalString("CreateAssetTitle"));
-            retval = base.InitialLoad(120);
+            retval = base.InitialLoad((int)Welririx.AssetManagement.Framework.AwType.aw120RailBridge);
             if (retval.IsSuccess)
             {
                 retval += LoadUOMDropDownBox("ddbSteelWeightUOM", "WEIGHT");

@@ -104,7 +104,7 @@ namespace Welririx.AssetManagement.Railway
             IRailBridge compAsset = (IRailBridge)CompList.GetByID(m_ASSET);
             if (compAsset != null)
             {
-                retval += InitialLoad(compAsset.AssetKey, 120);
+                retval += InitialLoad(compAsset.AssetKey, (int)Welririx.AssetManagement.Framework.AwType.aw120RailBridge);
             }
             return retval;
         }

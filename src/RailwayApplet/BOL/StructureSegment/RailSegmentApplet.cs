@@ -111,7 +111,7 @@ namespace Welririx.AssetManagement.Railway
 			{
 			Result res = Result.Success;
 			SetViewTabTitle(GetLocalString("CreateAssetTitle"));
-			res = InitialLoad(89);
+			res = InitialLoad((int)AssetType.RailSegment);
 			if (res.IsSuccess)
 				{
 				res += LoadUOMDropDownBox("ddbLengthUOM", "LENGTH");

@@ -12,7 +12,7 @@ namespace Welririx.AssetManagement.Railway
     /// <summary>
     /// RSEGServiceInspections have this ASSET_TYPE
     /// </summary>
-    protected override int m_AssetType { get { return 89; } }
+    protected override int m_AssetType { get { return (int)AssetType.RailSegment; } }
 
     /// <summary>
     /// Remove a instance from the database.  This method is called internally 
