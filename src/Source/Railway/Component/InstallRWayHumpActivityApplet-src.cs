@@ -1,7 +1,7 @@
 using System;
-using System .Web;
-using System .Web.UI;
-using System.Web.UI .WebControls;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
 
 using Welririx.UI.Web.Controls;
 

@@ -1,6 +1,6 @@
 namespace Welririx.AssetManagement.Railway
 {
-	using Core;
+	using Welririx.Core;
 
 	/// <summary>
 	/// This is the implementation of the ServiceInspTypeObsSevInfoApplet for Service Inspection Type Obs Sev Page. 
