@@ -1,4 +1,4 @@
-<%@ Control Language="C#" Inherits="Welririx.R.RSEGViewer_Structural" %>
+<%@ Control Language="C#" Inherits="Welririx.AssetManagement.Railway.RSEGViewer_Structural" %>
 <w:EditBox id="EBFromReference" runat="server" Caption="From reference" Bind="RailSegment.FromReference" />
 <w:EditBox id="EBToReference" runat="server" Caption="To reference" Bind="RailSegment.ToReference" />
 <w:EditBox id="EBClassification" runat="server" Caption="Classification" Bind="RailSegment.Classification" />

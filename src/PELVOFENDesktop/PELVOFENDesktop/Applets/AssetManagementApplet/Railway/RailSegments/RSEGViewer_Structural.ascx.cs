@@ -5,7 +5,7 @@ using System.Web.UI.HtmlControls;
 using Welririx.Core;
 using Welririx.UI.Web.Controls;
 
-namespace Welririx.R
+namespace Welririx.AssetManagement.Railway
 {
   /// <summary>
   /// Summary description for RSEGViewer_Structural.
